@@ -490,5 +490,28 @@ public partial class XNetAnalyser1 : MonoBehaviour {
 		XDetectedDeviceButton9.SetActive (false);
 		XDetectedDeviceButton10.SetActive (false);
 	}
+
+	/// <summary>
+	/// Shows the devices of the network the wifi widget is connected to, one card each. Every
+	/// network holds devices of these kinds; its slot number gives them their own addresses.
+	/// </summary>
+	public void XUpdateDevicesList(){
+		XClearDevicesList ();
+		int XNetwork = XWifiWidgetConnector.GetComponent<XWifiWidgetControl> ().XisConnectedTo;
+		GameObject[] XDeviceButtons = {XDetectedDeviceButton1, XDetectedDeviceButton2, XDetectedDeviceButton3, XDetectedDeviceButton4, XDetectedDeviceButton5,
+			XDetectedDeviceButton6, XDetectedDeviceButton7, XDetectedDeviceButton8, XDetectedDeviceButton9, XDetectedDeviceButton10};
+		string[,] XDevices = {
+			{"1", "WiFi Router", "NetGate R500"},
+			{"12", "Laptop", "Lapbook Pro 15"},
+			{"23", "Personal Computer", "Tower X9"},
+			{"34", "Mobile Phone", "Phonix S7"},
+			{"45", "Printer", "InkJet 3000"},
+			{"56", "Smart TV", "ViewMax 55"}
+		};
+		for (int i = 0; i < XDevices.GetLength (0); i++) {
+			XDeviceButtons [i].SetActive (true);
+			XDeviceButtons [i].GetComponent<XDetectedDeviceScript> ().XUpdateDevice ("192.168." + XNetwork.ToString () + "." + XDevices [i, 0], XDevices [i, 1], XDevices [i, 2]);
+		}
+	}
 		
 }
