@@ -33,15 +33,15 @@ public class XIntroMechanism : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// An empty XFirstRun means nothing was ever saved. "XChangingLanguage" is treated the same
-	/// way, so that marker also re-runs the whole seeding block below and resets cash, mail,
-	/// missions and hardware slots to their starting values.
+	/// An empty XFirstRun means nothing was ever saved, and only then is the starting progress
+	/// seeded. "XChangingLanguage" (set by the main menu's language option) seeds nothing: it only
+	/// shows the language panel again.
 	/// </summary>
 	void Start () {
 		XFirstRun = PlayerPrefs.GetString ("XFirstRun");
 		XOptionsLanguage = PlayerPrefs.GetString ("XOptionsLanguage");
 		// The single | evaluates both comparisons; with plain bools the result is the same as ||.
-		if (XFirstRun == string.Empty | XFirstRun == "XChangingLanguage"){
+		if (XFirstRun == string.Empty){
 			// Starting state: 250 of 250 disk space free, one unread mail in a total of one, 3000
 			// cash, all three missions neither accepted nor completed, and no tools owned.
 			PlayerPrefs.SetInt("XTotalDiskSpace",250);
@@ -79,8 +79,7 @@ public class XIntroMechanism : MonoBehaviour {
 			PlayerPrefs.SetInt("XNewSettings",0);
 			PlayerPrefs.SetInt("XNewSearches",0);
 			Debug.Log(Application.systemLanguage);
-			// Detect from the system only when no language has been stored. A language saved
-			// before a "XChangingLanguage" reset is kept.
+			// Detect from the system only when no language has been stored.
 			if(XOptionsLanguage == string.Empty){
 				// Any system language not listed here, including an unknown one, falls back to
 				// English.
@@ -116,14 +115,15 @@ public class XIntroMechanism : MonoBehaviour {
 		}else{
 			Debug.Log(XOptionsLanguage);
 			Debug.Log("settins loaded, not first run");
-			// A stored language skips the selection panel entirely. If the language is empty, the
-			// player stays on the panel to choose one.
-			if(XOptionsLanguage != string.Empty){
+			// A stored language skips the selection panel entirely, unless the player asked to
+			// change it. Otherwise the player stays on the panel to choose one.
+			if(XOptionsLanguage != string.Empty & XFirstRun != "XChangingLanguage"){
 				XOKContinue();
+				return;
 			}
 		}
-		// Runs on both paths. On a first run this refreshes the panel a second time with the same
-		// saved value.
+		// Runs only where the panel stays shown (XOKContinue hides it and its labels). On a first
+		// run this refreshes the panel a second time with the same saved value.
 		XUpdateLanguagePanel ();
 	}
 
