@@ -235,6 +235,7 @@ GameObject.Find("XGFXQualityText").GetComponent<Text>().text = "EXTREME HD QUALI
  public void XResetGame(){
 	XOptionsLanguage = PlayerPrefs.GetString("XOptionsLanguage");
 	PlayerPrefs.DeleteAll();
+	PlayerPrefs.SetString("XFirstRun", "second");
 	PlayerPrefs.SetInt("XTotalDiskSpace", 250);
 	PlayerPrefs.SetInt("XFreeDiskSpace", 250);
 	
