@@ -82,6 +82,11 @@ public class XPlayerPrefsHolder : MonoBehaviour {
         XPlayerHasXWifiCracker2 = PlayerPrefs.GetInt("XPlayerHasXWifiCracker2");
         XPlayerHasXNetAnalyzer = PlayerPrefs.GetInt("XPlayerHasXNetAnalyzer");
 
+        XNewAvailableMissions = PlayerPrefs.GetInt("XNewAvailableMissions");
+        XNewAvailableStore = PlayerPrefs.GetInt("XNewAvailableStore");
+        XNewAvailableRanking = PlayerPrefs.GetInt("XNewAvailableRanking");
+        XNewAvailableNews = PlayerPrefs.GetInt("XNewAvailableNews");
+
         // Overwrites the field initializer; on a first run this reads an empty string, which
         // XApplyCorrections treats as a new game.
         XSaveGameStartingState = PlayerPrefs.GetString("XSaveGameStartingState");

@@ -187,6 +187,7 @@ public class XWfiCrackerScript : MonoBehaviour {
 		XWifi10SecInt = XWifiWidget.GetComponent<XWifiWidgetControl>().XWifi10SecLvl;
 		XWifi11SecInt = XWifiWidget.GetComponent<XWifiWidgetControl>().XWifi11SecLvl;
 		XWifi12SecInt = XWifiWidget.GetComponent<XWifiWidgetControl>().XWifi12SecLvl;
+		XWifi13SecInt = XWifiWidget.GetComponent<XWifiWidgetControl>().XWifi13SecLvl;
 
 		//Update wifi names with wifi security level text
 		switch (XWifi1SecInt) {

@@ -1,0 +1,50 @@
+using UnityEngine;
+
+/// <summary>
+/// The XHackOS scene as a test needs it: the desktop on "XDeskTop" with the objects its scripts
+/// find by name, and the components its windows carry. Windows start hidden, as in the scene.
+/// </summary>
+static class Desk
+{
+	internal static XDesktopScript Build()
+	{
+		GameObject camera = new GameObject("Main Camera");
+		Host.Add<XGPG>(camera);
+		camera.GetComponent<AudioSource>();
+		Host.Create<XWidgetPanelNotifier>("XWidgetsPanel");
+		Host.Create<XTaskBarManager>("XTaskBarManager");
+		XDesktopScript desk = Host.Create<XDesktopScript>("XDeskTop");
+		desk.XGPGHolder = camera;
+		desk.MusicAudioSources = new AudioSource[3];
+		for (int i = 0; i < 3; i++)
+			desk.MusicAudioSources[i] = new GameObject("Song" + i).GetComponent<AudioSource>();
+		desk.XWifiCrackerWindow = desk.XWifiCracker1;
+		Host.Add<XDeskTopMessageControl>(Host.Add<XPlayerPrefsHolder>(desk.gameObject).XDeskTopMessageBox);
+		Window<XStoreScript>(desk.XStoreHolder);
+		Window<XAnonHQControl>(desk.XAnonHQ).gameObject.name = "ANONHQ";
+		Window<XmIRC>(desk.XmIRC);
+		Host.Add<XBlink3>(Window<XNewEmailWidget>(desk.XMailWidget).XReadEmailButton);
+		Host.Add<XMailWidget>(desk.XMailWidget);
+		Window<XWifiWidgetControl>(desk.XWifiWidget);
+		XWfiCrackerScript cracker = Window<XWfiCrackerScript>(desk.XWifiCracker1);
+		cracker.XWifiWidget = desk.XWifiWidget;
+		Host.Add<UIBarScript>(cracker.XCrackingBar);
+		Window<XWifiCracker2>(desk.XWifiCracker2);
+		Window<XNetAnalyser1>(desk.XNetAnalizerWindow).XWifiWidgetConnector = desk.XWifiWidget;
+		XNetAnalyser1 analyser = desk.XNetAnalizerWindow.GetComponent<XNetAnalyser1>();
+		analyser.XExploitLauncherWindow = desk.XExploitLauncherWindow;
+		foreach (GameObject card in new[] { analyser.XDetectedDeviceButton1, analyser.XDetectedDeviceButton2, analyser.XDetectedDeviceButton3,
+			analyser.XDetectedDeviceButton4, analyser.XDetectedDeviceButton5, analyser.XDetectedDeviceButton6, analyser.XDetectedDeviceButton7,
+			analyser.XDetectedDeviceButton8, analyser.XDetectedDeviceButton9, analyser.XDetectedDeviceButton10 })
+			Host.Add<XDetectedDeviceScript>(card);
+		Window<XExploitLauncherControl>(desk.XExploitLauncherWindow).gameObject.name = "XExploitLauncher";
+		Window<XBotNetControl>(desk.XBotNetWindow);
+		return desk;
+	}
+
+	internal static T Window<T>(GameObject window) where T : MonoBehaviour, new()
+	{
+		window.SetActive(false);
+		return Host.Add<T>(window);
+	}
+}
