@@ -345,13 +345,15 @@ public partial class XNetAnalyser1 : MonoBehaviour {
 			XExploitShortcut1Button.GetComponent<UnityEngine.UI.Button> ().interactable = false;
 		}
 	}
-	/// <summary>
-	/// Device 10 sets the selection and the services button only, and leaves the first exploit
-	/// shortcut as it was.
-	/// </summary>
 	public void XSelectDevice10(){
 		XServicesButton.GetComponent<UnityEngine.UI.Button> ().interactable = true;
 		XSelectedDevice = 10;
+		XPlayerHasXExploitLauncher = PlayerPrefs.GetInt("XPlayerHasXExploitLauncher");
+		if (XPlayerHasXExploitLauncher == 1) {
+			XExploitShortcut1Button.GetComponent<UnityEngine.UI.Button> ().interactable = true;
+		} else {
+			XExploitShortcut1Button.GetComponent<UnityEngine.UI.Button> ().interactable = false;
+		}
 	}
 
 	/// <summary>

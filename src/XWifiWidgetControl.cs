@@ -50,6 +50,10 @@ public class XWifiWidgetControl : MonoBehaviour {
 	/// and read it in the same call.
 	/// </summary>
 	public void OnEnable() {
+		XUpdateWifiSlots();
+	}
+
+	public void XUpdateWifiSlots() {
 		GameObject[] XSlots = {XDetectedWifiSlot1, XDetectedWifiSlot2, XDetectedWifiSlot3, XDetectedWifiSlot4, XDetectedWifiSlot5,
 			XDetectedWifiSlot6, XDetectedWifiSlot7, XDetectedWifiSlot8, XDetectedWifiSlot9, XDetectedWifiSlot10,
 			XDetectedWifiSlot11, XDetectedWifiSlot12, XDetectedWifiSlot13};
@@ -86,7 +90,12 @@ public class XWifiWidgetControl : MonoBehaviour {
 		XUpdateWirelessConnection();
 	}
 
+	/// <summary>
+	/// The slots are filled here too, so the connected network has its name before the widget is
+	/// ever shown.
+	/// </summary>
 	public void XUpdateWirelessConnection() {
+		XUpdateWifiSlots();
 		XisConnectedTo = PlayerPrefs.GetInt("XisConnectedTo");
 		XDesktopScript XDesktop = GameObject.Find("XDeskTop").GetComponent<XDesktopScript>();
 		XDesktop.XWirelessIsConnectedIcon.SetActive(XisConnectedTo != 0);

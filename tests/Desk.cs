@@ -37,6 +37,9 @@ static class Desk
 			analyser.XDetectedDeviceButton4, analyser.XDetectedDeviceButton5, analyser.XDetectedDeviceButton6, analyser.XDetectedDeviceButton7,
 			analyser.XDetectedDeviceButton8, analyser.XDetectedDeviceButton9, analyser.XDetectedDeviceButton10 })
 			Host.Add<XDetectedDeviceScript>(card);
+		foreach (GameObject card in new[] { analyser.XDetectedService1, analyser.XDetectedService2, analyser.XDetectedService3,
+			analyser.XDetectedService4, analyser.XDetectedService5, analyser.XDetectedService6, analyser.XDetectedService7 })
+			Host.Add<XDetectedServiceScript>(card);
 		Window<XExploitLauncherControl>(desk.XExploitLauncherWindow).gameObject.name = "XExploitLauncher";
 		Window<XBotNetControl>(desk.XBotNetWindow);
 		return desk;
