@@ -396,8 +396,8 @@ public class XConfigWidgetControl : MonoBehaviour {
 		
 		
 		
-		// Lets the value reach 25, one past the last thumbnail, where no thumbnail shows.
-		if (XSelectedWallpaper <=24)
+		// Stops at 24, the last thumbnail.
+		if (XSelectedWallpaper <24)
 		{
 			
 			XSelectedWallpaper=XSelectedWallpaper+1;

@@ -197,7 +197,9 @@ public class XDesktopScript : MonoBehaviour {
 		XAnonHQOnOff = false;
 		XStoreHolder.SetActive(false);
 		XWebBrowserPanel.SetActive (false);
+		XWebBrowserOnOff = false;
 		XGamez.SetActive (false);
+		XGamezOnOff = false;
 
 		XMediaPlayerPanel.SetActive (XMplayerOnOff);
 	}
@@ -225,7 +227,9 @@ public class XDesktopScript : MonoBehaviour {
 		XAnonHQOnOff = false;
 		XStoreHolder.SetActive(false);
 		XMediaPlayerPanel.SetActive (false);
+		XMplayerOnOff = false;
 		XGamez.SetActive (false);
+		XGamezOnOff = false;
 
 		XWebBrowserPanel.SetActive (XWebBrowserOnOff);
 	}
@@ -471,8 +475,8 @@ public class XDesktopScript : MonoBehaviour {
 
 	public void XFilesWidgetButton ()
 	{ 	
-		// Files is the only widget button that keeps secondary programs open.
 		XClearMainPrograms();
+		XClearSecondaryPrograms ();
 		XClearWidgets ();
 		XFilesWidgetOnOff = !XFilesWidgetOnOff;
 		XFilesWidget.SetActive (XFilesWidgetOnOff);

@@ -58,9 +58,9 @@ public class XFileManagerWidget : MonoBehaviour {
 		XTotalDiskSpace = PlayerPrefs.GetInt("XTotalDiskSpace");
 		XFreeDiskSpace = PlayerPrefs.GetInt("XFreeDiskSpace");
 		
-		// The empty-folder message appears only when total and free space are both exactly 250.
-		// Any other pair, including a fresh save's 0/0, hides it.
-		if (XTotalDiskSpace == 250 && XFreeDiskSpace == 250){
+		// The empty-folder message appears when nothing is installed: free space equals the total,
+		// whatever disks were added.
+		if (XTotalDiskSpace == XFreeDiskSpace){
 		XNoFilesMessage.SetActive(true);
 		} else {
 		XNoFilesMessage.SetActive(false);

@@ -367,8 +367,6 @@ public class XStartPanelControl : MonoBehaviour
                     XExploitLauncherButton.SetActive(false);
                     XBotNetServerButton.SetActive(false);
                 }
-                // Analyzer and exploit launcher together keep their current positions, because
-                // neither button is moved here.
                 if (XPlayerHasXNetAnalyzer == 1 && XPlayerHasXExploitLauncher == 1 && XPlayerHasXBotNetServer == 0)
                 {
                     XNetworkingBackGround1.SetActive(false);
@@ -377,6 +375,8 @@ public class XStartPanelControl : MonoBehaviour
                     XNetAnalyzerButton.SetActive(true);
                     XExploitLauncherButton.SetActive(true);
                     XBotNetServerButton.SetActive(false);
+                    XExploitLauncherButton.transform.position = new Vector3(XNetworkingPosition2.transform.position.x, XNetworkingPosition2.transform.position.y, XNetworkingPosition2.transform.position.z);
+                    XNetAnalyzerButton.transform.position = new Vector3(XNetworkingPosition1.transform.position.x, XNetworkingPosition1.transform.position.y, XNetworkingPosition1.transform.position.z);
                 }
                 if (XPlayerHasXNetAnalyzer == 1 && XPlayerHasXExploitLauncher == 1 && XPlayerHasXBotNetServer == 1)
                 {

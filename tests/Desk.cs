@@ -12,7 +12,7 @@ static class Desk
 		Host.Add<XGPG>(camera);
 		camera.GetComponent<AudioSource>();
 		Host.Create<XWidgetPanelNotifier>("XWidgetsPanel");
-		Host.Create<XTaskBarManager>("XTaskBarManager");
+		XTaskBarManager bar = Host.Create<XTaskBarManager>("XTaskBarManager");
 		XDesktopScript desk = Host.Create<XDesktopScript>("XDeskTop");
 		desk.XGPGHolder = camera;
 		desk.MusicAudioSources = new AudioSource[3];
@@ -42,6 +42,16 @@ static class Desk
 			Host.Add<XDetectedServiceScript>(card);
 		Window<XExploitLauncherControl>(desk.XExploitLauncherWindow).gameObject.name = "XExploitLauncher";
 		Window<XBotNetControl>(desk.XBotNetWindow);
+		XStartPanelControl start = Window<XStartPanelControl>(desk.XStartButton);
+		start.gameObject.name = "XStartPanel";
+		bar.XStartPanel.SetActive(false);
+		bar.XStartPanel = start.gameObject;
+		start.XHardWareExplorerWindow = desk.XHardWareExplorer;
+		Window<XHardWareExplorerControl>(desk.XHardWareExplorer);
+		Host.Add<XNoProgramsYetScript>(start.XNoSoftWareYetPanel);
+		Window<XMoneyWidgetControl>(desk.XMoneyWidget);
+		Window<XFileManagerWidget>(desk.XFilesWidget);
+		Host.Add<XSmallThemeR>(Window<XConfigWidgetControl>(desk.XConfigWidget).gameObject);
 		return desk;
 	}
 
