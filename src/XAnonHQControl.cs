@@ -103,11 +103,12 @@ public class XAnonHQControl: MonoBehaviour {
 
 
 	/// <summary>
-	/// Collapsing only happens while the expanded flag is still false, and this method never resets
-	/// that flag, so after the first expansion it does nothing.
+	/// Collapses an expanded hub back to its welcome view and clears the flag, so the next item
+	/// button expands it again.
 	/// </summary>
 	public void XRetractWelcomePanel () {
-		if (XWelcomePanelExpanded == false) {
+		if (XWelcomePanelExpanded == true) {
+			XWelcomePanelExpanded = false;
 			XEnterPanel.SetActive (false);
 			XEnterButton.SetActive (false);
 			XNewItemsPanel.SetActive (false);

@@ -546,6 +546,19 @@ public class XStoreScript : MonoBehaviour
         XPlayerHasXNetAnalyzer = PlayerPrefs.GetInt("XPlayerHasXNetAnalyzer");
         XPlayerHasXExploitLauncher = PlayerPrefs.GetInt("XPlayerHasXExploitLauncher");
         XPlayerHasXBotNetServer = PlayerPrefs.GetInt("XPlayerHasXBotNetServer");
+        XPlayerHasXWPSCracker = PlayerPrefs.GetInt("XPlayerHasXWPSCracker");
+        XPlayerHasXBrowserExploit = PlayerPrefs.GetInt("XPlayerHasXBrowserExploit");
+        XPlayerHasXRouterExploit = PlayerPrefs.GetInt("XPlayerHasXRouterExploit");
+        XPlayerHasXPrinterExploit = PlayerPrefs.GetInt("XPlayerHasXPrinterExploit");
+        XPlayerHasXWazzaaapExploit = PlayerPrefs.GetInt("XPlayerHasXWazzaaapExploit");
+        XPlayerHasXOfficeSuiteExploit = PlayerPrefs.GetInt("XPlayerHasXOfficeSuiteExploit");
+        XPlayerHasXMailServerExploit = PlayerPrefs.GetInt("XPlayerHasXMailServerExploit");
+        XPlayerHasXWebServerExploit = PlayerPrefs.GetInt("XPlayerHasXWebServerExploit");
+        XPlayerHasXDataServerExploit = PlayerPrefs.GetInt("XPlayerHasXDataServerExploit");
+        XPlayerHasXIrcClientExploit = PlayerPrefs.GetInt("XPlayerHasXIrcClientExploit");
+        XPlayerHasXRemoteKeyLoggerPost = PlayerPrefs.GetInt("XPlayerHasXRemoteKeyLoggerPost");
+        XPlayerHasXRootPost = PlayerPrefs.GetInt("XPlayerHasXRootPost");
+        XPlayerHasXBotNetClientPost = PlayerPrefs.GetInt("XPlayerHasXBotNetClientPost");
 
 
 
@@ -1846,8 +1859,8 @@ public class XStoreScript : MonoBehaviour
 
             switch (XSelectedHardWareItem) {
                 case 1:
-                // The cash test here uses > and not >=.
-                if (XPlayerCash > 100)
+                // The cash test uses >=, as the software buys do, so exact money is enough.
+                if (XPlayerCash >= 100)
                     {
                         if (XMBSlot2 == "XEmpty")
                         {

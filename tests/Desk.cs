@@ -19,9 +19,16 @@ static class Desk
 		for (int i = 0; i < 3; i++)
 			desk.MusicAudioSources[i] = new GameObject("Song" + i).GetComponent<AudioSource>();
 		desk.XWifiCrackerWindow = desk.XWifiCracker1;
-		Host.Add<XDeskTopMessageControl>(Host.Add<XPlayerPrefsHolder>(desk.gameObject).XDeskTopMessageBox);
-		Window<XStoreScript>(desk.XStoreHolder);
-		Window<XAnonHQControl>(desk.XAnonHQ).gameObject.name = "ANONHQ";
+		GameObject box = Host.Add<XPlayerPrefsHolder>(desk.gameObject).XDeskTopMessageBox;
+		Host.Add<XDeskTopMessageControl>(box);
+		XStoreScript store = Window<XStoreScript>(desk.XStoreHolder);
+		store.XStoreHolder = desk.XStoreHolder;
+		store.XDeskTopMessageBox = box;
+		XAnonHQControl hq = Window<XAnonHQControl>(desk.XAnonHQ);
+		hq.gameObject.name = "ANONHQ";
+		hq.XPlayerPrefsHolder = desk.gameObject;
+		hq.XStoreWindow = desk.XStoreHolder;
+		hq.XMissionsWindow = desk.XMissionsWindow;
 		Window<XmIRC>(desk.XmIRC);
 		Host.Add<XBlink3>(Window<XNewEmailWidget>(desk.XMailWidget).XReadEmailButton);
 		Host.Add<XMailWidget>(desk.XMailWidget);
