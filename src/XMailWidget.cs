@@ -12,6 +12,7 @@ public class XMailWidget : MonoBehaviour {
 	void OnEnable () {
 			XTotalMail = PlayerPrefs.GetInt("XTotalMail");
 			XSelectedEmail = XTotalMail;
+			XUpdateMailWidget ();
 	}
 	public GameObject XReadEmailWindow;
 	public int XNewMail,XTotalMail,XSelectedEmail =1;

@@ -344,10 +344,13 @@ public class XNewEmailWidget : MonoBehaviour {
     }
 
     /// <summary>
-    /// Marks the selected slot as deleted (status 3) and rebuilds the list. The unread counter in
-    /// "XNewMail" is not changed here, even when the deleted slot was unread.
+    /// Marks the selected slot as deleted (status 3) and rebuilds the list. Deleting an unread slot
+    /// lowers the unread counter in "XNewMail", as reading it does.
     /// </summary>
     public void XDeleteEmail () {
+        if (PlayerPrefs.GetInt ("XEmail" + XSelectedEmail + "Status") == 1) {
+            PlayerPrefs.SetInt ("XNewMail", PlayerPrefs.GetInt ("XNewMail") - 1);
+        }
         if (GameObject.Find ("XDeskTop").GetComponent<XDesktopScript> ().XWidgetsPanelOnOff) {
             GameObject.Find ("XWidgetsPanel").GetComponent<Animation> ().Play ("WidgetsPanelIn");
             GameObject.Find ("XDeskTop").GetComponent<XDesktopScript> ().XWidgetsPanelOnOff = false;

@@ -31,7 +31,8 @@ static class Desk
 		hq.XMissionsWindow = desk.XMissionsWindow;
 		Window<XmIRC>(desk.XmIRC);
 		Host.Add<XBlink3>(Window<XNewEmailWidget>(desk.XMailWidget).XReadEmailButton);
-		Host.Add<XMailWidget>(desk.XMailWidget);
+		Host.Add<XMailWidget>(desk.XMailWidget).XReadEmailWindow = desk.XEmailWindow;
+		Window<XReadEmailControl>(desk.XEmailWindow);
 		Window<XWifiWidgetControl>(desk.XWifiWidget);
 		XWfiCrackerScript cracker = Window<XWfiCrackerScript>(desk.XWifiCracker1);
 		cracker.XWifiWidget = desk.XWifiWidget;
