@@ -108,8 +108,8 @@ public class XSmileyMenu : MonoBehaviour {
 
 
     /// <summary>
-    /// Swaps the menu for the level chooser and hides the XAnon object, which XBackButton does not
-    /// show again.
+    /// Swaps the menu for the level chooser and hides the XAnon object, which XBackButton shows
+    /// again.
     /// </summary>
     public void XPlayButton()
     {
@@ -122,6 +122,7 @@ public class XSmileyMenu : MonoBehaviour {
     {
         XMainMenuItems.SetActive(true);
         XLevelChooser.SetActive(false);
+        XAnon.SetActive(true);
     }
 
     public void XLevel1()

@@ -603,8 +603,8 @@ public class XmIRC : MonoBehaviour {
 	}
 
 	IEnumerator XCaptainCrunchChatIntro(){
-		// The integer Random.Range excludes its upper bound, so this returns 1 or 2.
-		int XRandomHello=Random.Range(1,3);
+		// The integer Random.Range excludes its upper bound, so this returns 1, 2 or 3.
+		int XRandomHello=Random.Range(1,4);
 		switch (XRandomHello){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text="<YOU> Hello Captain Crunch!";
@@ -618,7 +618,7 @@ public class XmIRC : MonoBehaviour {
 		}
 
 		yield return new WaitForSeconds(1.0f);
-		int XRandomHello2=Random.Range(1,3);
+		int XRandomHello2=Random.Range(1,4);
 		switch (XRandomHello2){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text=XHackerChatText.GetComponent<Text>().text+"\n<@Captain Crunch> Hello there! Nice to \"see\" you!";
@@ -632,7 +632,7 @@ public class XmIRC : MonoBehaviour {
 		}
 
 		yield return new WaitForSeconds(1.0f);
-		int XRandom2ndText=Random.Range(1,3);
+		int XRandom2ndText=Random.Range(1,4);
 		switch (XRandom2ndText){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text=XHackerChatText.GetComponent<Text>().text+"\n<@Captain Crunch> What can I do for you?";
@@ -649,7 +649,7 @@ public class XmIRC : MonoBehaviour {
 	}
 
 	IEnumerator XCaptainCrunchChatNotBuying(){
-		int XRandomHello=Random.Range(1,3);
+		int XRandomHello=Random.Range(1,4);
 		switch (XRandomHello){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text="<YOU> I have some items I would like to sell from my latest hack!";
@@ -662,7 +662,7 @@ public class XmIRC : MonoBehaviour {
 			break;		
 		}
 		yield return new WaitForSeconds(2.0f);
-		int XRandomHello2=Random.Range(1,3);
+		int XRandomHello2=Random.Range(1,4);
 		switch (XRandomHello2){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text=XHackerChatText.GetComponent<Text>().text+"\n<@Captain Crunch> Sorry kiddo, I am retired now, just here for the fun!";
@@ -676,7 +676,7 @@ public class XmIRC : MonoBehaviour {
 		}
 		
 		yield return new WaitForSeconds(2.0f);
-		int XRandom2ndText=Random.Range(1,3);
+		int XRandom2ndText=Random.Range(1,4);
 		switch (XRandom2ndText){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text=XHackerChatText.GetComponent<Text>().text+"\n<@Captain Crunch> Try a hacker named MasterCardX! You can find him on the #HACKERS UNITED IRC channel!";
@@ -693,7 +693,7 @@ public class XmIRC : MonoBehaviour {
 
 
 	IEnumerator XCondorChatIntro(){
-		int XRandomHello=Random.Range(1,3);
+		int XRandomHello=Random.Range(1,4);
 		switch (XRandomHello){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text="<YOU> Hello CONDOR! It's an honor to be chatting with you!";
@@ -707,7 +707,7 @@ public class XmIRC : MonoBehaviour {
 		}
 		
 		yield return new WaitForSeconds(1.0f);
-		int XRandomHello2=Random.Range(1,3);
+		int XRandomHello2=Random.Range(1,4);
 		switch (XRandomHello2){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text=XHackerChatText.GetComponent<Text>().text+"\n<+CONDOR> Hello there kiddo!";
@@ -721,7 +721,7 @@ public class XmIRC : MonoBehaviour {
 		}
 		
 		yield return new WaitForSeconds(1.0f);
-		int XRandom2ndText=Random.Range(1,3);
+		int XRandom2ndText=Random.Range(1,4);
 		switch (XRandom2ndText){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text=XHackerChatText.GetComponent<Text>().text+"\n<+CONDOR> What can I do for you?";
@@ -738,7 +738,7 @@ public class XmIRC : MonoBehaviour {
 	}
 	
 	IEnumerator XCondorChatNotBuying(){
-		int XRandomHello=Random.Range(1,3);
+		int XRandomHello=Random.Range(1,4);
 		switch (XRandomHello){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text="<YOU> I have some items I would like to sell from my latest hack!";
@@ -752,7 +752,7 @@ public class XmIRC : MonoBehaviour {
 		}
 
 		yield return new WaitForSeconds(2.0f);
-		int XRandomHello2=Random.Range(1,3);
+		int XRandomHello2=Random.Range(1,4);
 		switch (XRandomHello2){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text=XHackerChatText.GetComponent<Text>().text+"\n<+CONDOR> Sorry, I am retired now, just here for the fun!";
@@ -766,7 +766,7 @@ public class XmIRC : MonoBehaviour {
 		}
 
 		yield return new WaitForSeconds(2.0f);
-		int XRandom2ndText=Random.Range(1,3);
+		int XRandom2ndText=Random.Range(1,4);
 		switch (XRandom2ndText){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text=XHackerChatText.GetComponent<Text>().text+"\n<+CONDOR> Try a hacker named MasterCardX! You can find him on the #HACKERS UNITED IRC channel!";
@@ -781,7 +781,7 @@ public class XmIRC : MonoBehaviour {
 	}
 
 	IEnumerator XKimDotComIntroAFK(){
-		int XRandomHello=Random.Range(1,3);
+		int XRandomHello=Random.Range(1,4);
 		switch (XRandomHello){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text="<YOU> Hello KimDotCom!";
@@ -807,7 +807,7 @@ public class XmIRC : MonoBehaviour {
 	}
 
 	IEnumerator XAcidusIntroAFK(){
-		int XRandomHello=Random.Range(1,3);
+		int XRandomHello=Random.Range(1,4);
 		switch (XRandomHello){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text="<YOU> Hello Acidus!";
@@ -831,7 +831,7 @@ public class XmIRC : MonoBehaviour {
 	}
 
 	IEnumerator XANAKATAIntroAFK(){
-		int XRandomHello=Random.Range(1,3);
+		int XRandomHello=Random.Range(1,4);
 		switch (XRandomHello){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text="<YOU> Hello ANAKATA!";
@@ -855,7 +855,7 @@ public class XmIRC : MonoBehaviour {
 	}
 
 	IEnumerator XOnTheFlyChatIntroAFK(){
-		int XRandomHello=Random.Range(1,3);
+		int XRandomHello=Random.Range(1,4);
 		switch (XRandomHello){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text="<YOU> Hello OnTheFly!";
@@ -879,7 +879,7 @@ public class XmIRC : MonoBehaviour {
 	}
 
 	IEnumerator XDeadLordIntroAFK(){
-		int XRandomHello=Random.Range(1,3);
+		int XRandomHello=Random.Range(1,4);
 		switch (XRandomHello){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text="<YOU> DeadLord!";
@@ -903,7 +903,7 @@ public class XmIRC : MonoBehaviour {
 	}
 
 	IEnumerator XRomanPoetIntroAFK(){
-		int XRandomHello=Random.Range(1,3);
+		int XRandomHello=Random.Range(1,4);
 		switch (XRandomHello){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text="<YOU> RomanPoet!";
@@ -927,7 +927,7 @@ public class XmIRC : MonoBehaviour {
 	}
 
 	IEnumerator XRTMChatIntro(){
-		int XRandomHello=Random.Range(1,3);
+		int XRandomHello=Random.Range(1,4);
 		switch (XRandomHello){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text="<YOU> Hello RTM!";
@@ -941,7 +941,7 @@ public class XmIRC : MonoBehaviour {
 		}
 		
 		yield return new WaitForSeconds(1.0f);
-		int XRandomHello2=Random.Range(1,3);
+		int XRandomHello2=Random.Range(1,4);
 		switch (XRandomHello2){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text=XHackerChatText.GetComponent<Text>().text+"\n<RTM> Hello to you too.";
@@ -955,7 +955,7 @@ public class XmIRC : MonoBehaviour {
 		}
 		
 		yield return new WaitForSeconds(1.0f);
-		int XRandom2ndText=Random.Range(1,3);
+		int XRandom2ndText=Random.Range(1,4);
 		switch (XRandom2ndText){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text=XHackerChatText.GetComponent<Text>().text+"\n<RTM> What's up?";
@@ -972,7 +972,7 @@ public class XmIRC : MonoBehaviour {
 	}
 	
 	IEnumerator XRTMNotBuying(){
-		int XRandomHello=Random.Range(1,3);
+		int XRandomHello=Random.Range(1,4);
 		switch (XRandomHello){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text="<YOU> I have some items I would like to sell from my latest hack!";
@@ -985,7 +985,7 @@ public class XmIRC : MonoBehaviour {
 			break;		
 		}
 		yield return new WaitForSeconds(2.0f);
-		int XRandomHello2=Random.Range(1,3);
+		int XRandomHello2=Random.Range(1,4);
 		switch (XRandomHello2){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text=XHackerChatText.GetComponent<Text>().text+"\n<RTM> Sorry, not at the moment!";
@@ -999,7 +999,7 @@ public class XmIRC : MonoBehaviour {
 		}
 		
 		yield return new WaitForSeconds(2.0f);
-		int XRandom2ndText=Random.Range(1,3);
+		int XRandom2ndText=Random.Range(1,4);
 		switch (XRandom2ndText){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text=XHackerChatText.GetComponent<Text>().text+"\n<RTM> Try a hacker named MasterCardX! You can find him on the #HACKERS UNITED IRC channel!";
@@ -1015,7 +1015,7 @@ public class XmIRC : MonoBehaviour {
 	}
 
 	IEnumerator XMasterCardXChatIntro(){
-		int XRandomHello=Random.Range(1,3);
+		int XRandomHello=Random.Range(1,4);
 		switch (XRandomHello){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text="<MasterCardX> Hi there!";
@@ -1029,7 +1029,7 @@ public class XmIRC : MonoBehaviour {
 		}
 		
 		yield return new WaitForSeconds(1.0f);
-		int XRandomHello2=Random.Range(1,3);
+		int XRandomHello2=Random.Range(1,4);
 		switch (XRandomHello2){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text=XHackerChatText.GetComponent<Text>().text+"\n<YOU> Hello MasterCardX!";
@@ -1043,7 +1043,7 @@ public class XmIRC : MonoBehaviour {
 		}
 		
 		yield return new WaitForSeconds(1.0f);
-		int XRandom2ndText=Random.Range(1,3);
+		int XRandom2ndText=Random.Range(1,4);
 		switch (XRandom2ndText){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text=XHackerChatText.GetComponent<Text>().text+"\n<MasterCardX> What can I do for you?";
@@ -1064,7 +1064,7 @@ public class XmIRC : MonoBehaviour {
 	/// a refusal and stay on the chat panel.
 	/// </summary>
 	IEnumerator XMasterCardXBuying(){
-		int XRandomHello=Random.Range(1,3);
+		int XRandomHello=Random.Range(1,4);
 		switch (XRandomHello){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text="<YOU> I have some items I would like to sell from my latest hack!";
@@ -1077,7 +1077,7 @@ public class XmIRC : MonoBehaviour {
 			break;		
 		}
 		yield return new WaitForSeconds(2.0f);
-		int XRandomHello2=Random.Range(1,3);
+		int XRandomHello2=Random.Range(1,4);
 		switch (XRandomHello2){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text=XHackerChatText.GetComponent<Text>().text+"\n<MasterCardX> I am allways interested!";
@@ -1091,7 +1091,7 @@ public class XmIRC : MonoBehaviour {
 		}
 		
 		yield return new WaitForSeconds(2.0f);
-		int XRandom2ndText=Random.Range(1,3);
+		int XRandom2ndText=Random.Range(1,4);
 		switch (XRandom2ndText){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text=XHackerChatText.GetComponent<Text>().text+"\n<MasterCardX> Let's see what you've got! I hope you're not wasting my time thou!";
@@ -1119,7 +1119,7 @@ public class XmIRC : MonoBehaviour {
 	}
 
 	IEnumerator XBloodAxeChatIntro(){
-		int XRandomHello=Random.Range(1,3);
+		int XRandomHello=Random.Range(1,4);
 		switch (XRandomHello){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text="<YOU> Hello BloodAxe!";
@@ -1133,7 +1133,7 @@ public class XmIRC : MonoBehaviour {
 		}
 		
 		yield return new WaitForSeconds(1.0f);
-		int XRandomHello2=Random.Range(1,3);
+		int XRandomHello2=Random.Range(1,4);
 		switch (XRandomHello2){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text=XHackerChatText.GetComponent<Text>().text+"\n<BloodAxe> Hello there!";
@@ -1147,7 +1147,7 @@ public class XmIRC : MonoBehaviour {
 		}
 		
 		yield return new WaitForSeconds(1.0f);
-		int XRandom2ndText=Random.Range(1,3);
+		int XRandom2ndText=Random.Range(1,4);
 		switch (XRandom2ndText){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text=XHackerChatText.GetComponent<Text>().text+"\n<BloodAxe> What can I do for you?";
@@ -1164,7 +1164,7 @@ public class XmIRC : MonoBehaviour {
 	}
 	
 	IEnumerator XBloodAxeNotBuying(){
-		int XRandomHello=Random.Range(1,3);
+		int XRandomHello=Random.Range(1,4);
 		switch (XRandomHello){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text="<YOU> I have some items I would like to sell from my latest hack!";
@@ -1177,7 +1177,7 @@ public class XmIRC : MonoBehaviour {
 			break;		
 		}
 		yield return new WaitForSeconds(2.0f);
-		int XRandomHello2=Random.Range(1,3);
+		int XRandomHello2=Random.Range(1,4);
 		switch (XRandomHello2){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text=XHackerChatText.GetComponent<Text>().text+"\n<BloodAxe> Sorry, no, not at the moment!";
@@ -1191,7 +1191,7 @@ public class XmIRC : MonoBehaviour {
 		}
 		
 		yield return new WaitForSeconds(2.0f);
-		int XRandom2ndText=Random.Range(1,3);
+		int XRandom2ndText=Random.Range(1,4);
 		switch (XRandom2ndText){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text=XHackerChatText.GetComponent<Text>().text+"\n<BloodAxe> Try a hacker named MasterCardX! You can find him on the #HACKERS UNITED IRC channel!";
@@ -1207,7 +1207,7 @@ public class XmIRC : MonoBehaviour {
 	}
 
 	IEnumerator XPhoenixChatIntro(){
-		int XRandomHello=Random.Range(1,3);
+		int XRandomHello=Random.Range(1,4);
 		switch (XRandomHello){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text="<YOU> Hello Phoenix!";
@@ -1221,7 +1221,7 @@ public class XmIRC : MonoBehaviour {
 		}
 		
 		yield return new WaitForSeconds(1.0f);
-		int XRandomHello2=Random.Range(1,3);
+		int XRandomHello2=Random.Range(1,4);
 		switch (XRandomHello2){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text=XHackerChatText.GetComponent<Text>().text+"\n<Phoenix> Hello there!";
@@ -1235,7 +1235,7 @@ public class XmIRC : MonoBehaviour {
 		}
 		
 		yield return new WaitForSeconds(1.0f);
-		int XRandom2ndText=Random.Range(1,3);
+		int XRandom2ndText=Random.Range(1,4);
 		switch (XRandom2ndText){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text=XHackerChatText.GetComponent<Text>().text+"\n<Phoenix> What can I do for you?";
@@ -1252,7 +1252,7 @@ public class XmIRC : MonoBehaviour {
 	}
 	
 	IEnumerator XPhoenixNotBuying(){
-		int XRandomHello=Random.Range(1,3);
+		int XRandomHello=Random.Range(1,4);
 		switch (XRandomHello){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text="<YOU> I have some items I would like to sell from my latest hack!";
@@ -1265,7 +1265,7 @@ public class XmIRC : MonoBehaviour {
 			break;		
 		}
 		yield return new WaitForSeconds(2.0f);
-		int XRandomHello2=Random.Range(1,3);
+		int XRandomHello2=Random.Range(1,4);
 		switch (XRandomHello2){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text=XHackerChatText.GetComponent<Text>().text+"\n<Phoenix> Sorry, not at the moment!";
@@ -1279,7 +1279,7 @@ public class XmIRC : MonoBehaviour {
 		}
 		
 		yield return new WaitForSeconds(2.0f);
-		int XRandom2ndText=Random.Range(1,3);
+		int XRandom2ndText=Random.Range(1,4);
 		switch (XRandom2ndText){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text=XHackerChatText.GetComponent<Text>().text+"\n<Phoenix> Try a hacker named MasterCardX! You can find him on the #HACKERS UNITED IRC channel!";
@@ -1295,7 +1295,7 @@ public class XmIRC : MonoBehaviour {
 	}
 
 	IEnumerator XKINGPINIntro(){
-		int XRandomHello=Random.Range(1,3);
+		int XRandomHello=Random.Range(1,4);
 		switch (XRandomHello){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text="<YOU> Hello KINGPIN!";
@@ -1309,7 +1309,7 @@ public class XmIRC : MonoBehaviour {
 		}
 		
 		yield return new WaitForSeconds(1.0f);
-		int XRandomHello2=Random.Range(1,3);
+		int XRandomHello2=Random.Range(1,4);
 		switch (XRandomHello2){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text=XHackerChatText.GetComponent<Text>().text+"\n<KINGPIN> Hello there!";
@@ -1323,7 +1323,7 @@ public class XmIRC : MonoBehaviour {
 		}
 		
 		yield return new WaitForSeconds(1.0f);
-		int XRandom2ndText=Random.Range(1,3);
+		int XRandom2ndText=Random.Range(1,4);
 		switch (XRandom2ndText){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text=XHackerChatText.GetComponent<Text>().text+"\n<KINGPIN> What can I do for you?";
@@ -1340,7 +1340,7 @@ public class XmIRC : MonoBehaviour {
 	}
 	
 	IEnumerator XKINGPINNotBuying(){
-		int XRandomHello=Random.Range(1,3);
+		int XRandomHello=Random.Range(1,4);
 		switch (XRandomHello){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text="<YOU> I have some items I would like to sell from my latest hack!";
@@ -1353,7 +1353,7 @@ public class XmIRC : MonoBehaviour {
 			break;		
 		}
 		yield return new WaitForSeconds(2.0f);
-		int XRandomHello2=Random.Range(1,3);
+		int XRandomHello2=Random.Range(1,4);
 		switch (XRandomHello2){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text=XHackerChatText.GetComponent<Text>().text+"\n<KINGPIN> Sorry, no, not at the moment!";
@@ -1367,7 +1367,7 @@ public class XmIRC : MonoBehaviour {
 		}
 		
 		yield return new WaitForSeconds(2.0f);
-		int XRandom2ndText=Random.Range(1,3);
+		int XRandom2ndText=Random.Range(1,4);
 		switch (XRandom2ndText){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text=XHackerChatText.GetComponent<Text>().text+"\n<KINGPIN> Try a hacker named MasterCardX! You can find him on the #HACKERS UNITED IRC channel!";
@@ -1384,7 +1384,7 @@ public class XmIRC : MonoBehaviour {
 
 
 	IEnumerator XHUNTERIntro(){
-		int XRandomHello=Random.Range(1,3);
+		int XRandomHello=Random.Range(1,4);
 		switch (XRandomHello){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text="<YOU> Hello HUNTER!";
@@ -1398,7 +1398,7 @@ public class XmIRC : MonoBehaviour {
 		}
 		
 		yield return new WaitForSeconds(1.0f);
-		int XRandomHello2=Random.Range(1,3);
+		int XRandomHello2=Random.Range(1,4);
 		switch (XRandomHello2){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text=XHackerChatText.GetComponent<Text>().text+"\n<HUNTER> Hello there!";
@@ -1412,7 +1412,7 @@ public class XmIRC : MonoBehaviour {
 		}
 		
 		yield return new WaitForSeconds(1.0f);
-		int XRandom2ndText=Random.Range(1,3);
+		int XRandom2ndText=Random.Range(1,4);
 		switch (XRandom2ndText){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text=XHackerChatText.GetComponent<Text>().text+"\n<HUNTER> What can I do for you?";
@@ -1429,7 +1429,7 @@ public class XmIRC : MonoBehaviour {
 	}
 	
 	IEnumerator XHUNTERNotBuying(){
-		int XRandomHello=Random.Range(1,3);
+		int XRandomHello=Random.Range(1,4);
 		switch (XRandomHello){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text="<YOU> I have some items I would like to sell from my latest hack!";
@@ -1442,7 +1442,7 @@ public class XmIRC : MonoBehaviour {
 			break;		
 		}
 		yield return new WaitForSeconds(2.0f);
-		int XRandomHello2=Random.Range(1,3);
+		int XRandomHello2=Random.Range(1,4);
 		switch (XRandomHello2){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text=XHackerChatText.GetComponent<Text>().text+"\n<HUNTER> Sorry, not at the moment!";
@@ -1456,7 +1456,7 @@ public class XmIRC : MonoBehaviour {
 		}
 		
 		yield return new WaitForSeconds(2.0f);
-		int XRandom2ndText=Random.Range(1,3);
+		int XRandom2ndText=Random.Range(1,4);
 		switch (XRandom2ndText){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text=XHackerChatText.GetComponent<Text>().text+"\n<HUNTER> Try a hacker named MasterCardX! You can find him on the #HACKERS UNITED IRC channel!";
@@ -1473,7 +1473,7 @@ public class XmIRC : MonoBehaviour {
 
 
 	IEnumerator XMinorThreatIntro(){
-		int XRandomHello=Random.Range(1,3);
+		int XRandomHello=Random.Range(1,4);
 		switch (XRandomHello){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text="<YOU> Hello MinorThreat!";
@@ -1487,7 +1487,7 @@ public class XmIRC : MonoBehaviour {
 		}
 		
 		yield return new WaitForSeconds(1.0f);
-		int XRandomHello2=Random.Range(1,3);
+		int XRandomHello2=Random.Range(1,4);
 		switch (XRandomHello2){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text=XHackerChatText.GetComponent<Text>().text+"\n<MinorThreat> Hello there!";
@@ -1501,7 +1501,7 @@ public class XmIRC : MonoBehaviour {
 		}
 		
 		yield return new WaitForSeconds(1.0f);
-		int XRandom2ndText=Random.Range(1,3);
+		int XRandom2ndText=Random.Range(1,4);
 		switch (XRandom2ndText){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text=XHackerChatText.GetComponent<Text>().text+"\n<MinorThreat> What can I do for you?";
@@ -1518,7 +1518,7 @@ public class XmIRC : MonoBehaviour {
 	}
 	
 	IEnumerator XMinorThreatNotBuying(){
-		int XRandomHello=Random.Range(1,3);
+		int XRandomHello=Random.Range(1,4);
 		switch (XRandomHello){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text="<YOU> I have some items I would like to sell from my latest hack!";
@@ -1531,7 +1531,7 @@ public class XmIRC : MonoBehaviour {
 			break;		
 		}
 		yield return new WaitForSeconds(2.0f);
-		int XRandomHello2=Random.Range(1,3);
+		int XRandomHello2=Random.Range(1,4);
 		switch (XRandomHello2){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text=XHackerChatText.GetComponent<Text>().text+"\n<MinorThreat> Sorry, not at the moment!";
@@ -1545,7 +1545,7 @@ public class XmIRC : MonoBehaviour {
 		}
 		
 		yield return new WaitForSeconds(2.0f);
-		int XRandom2ndText=Random.Range(1,3);
+		int XRandom2ndText=Random.Range(1,4);
 		switch (XRandom2ndText){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text=XHackerChatText.GetComponent<Text>().text+"\n<MinorThreat> Try a hacker named MasterCardX! You can find him on the #HACKERS UNITED IRC channel!";
@@ -1561,7 +1561,7 @@ public class XmIRC : MonoBehaviour {
 	}
 
 	IEnumerator XWOZNIAKIntro(){
-		int XRandomHello=Random.Range(1,3);
+		int XRandomHello=Random.Range(1,4);
 		switch (XRandomHello){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text="<YOU> Hello Mr. WOZNIAK!";
@@ -1575,7 +1575,7 @@ public class XmIRC : MonoBehaviour {
 		}
 		
 		yield return new WaitForSeconds(1.0f);
-		int XRandomHello2=Random.Range(1,3);
+		int XRandomHello2=Random.Range(1,4);
 		switch (XRandomHello2){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text=XHackerChatText.GetComponent<Text>().text+"\n<WOZNIAK> Hello there!";
@@ -1589,7 +1589,7 @@ public class XmIRC : MonoBehaviour {
 		}
 		
 		yield return new WaitForSeconds(1.0f);
-		int XRandom2ndText=Random.Range(1,3);
+		int XRandom2ndText=Random.Range(1,4);
 		switch (XRandom2ndText){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text=XHackerChatText.GetComponent<Text>().text+"\n<WOZNIAK> What can I do for you?";
@@ -1606,7 +1606,7 @@ public class XmIRC : MonoBehaviour {
 	}
 	
 	IEnumerator XWOZNIAKNotBuying(){
-		int XRandomHello=Random.Range(1,3);
+		int XRandomHello=Random.Range(1,4);
 		switch (XRandomHello){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text="<YOU> I have some items I would like to sell from my latest hack!";
@@ -1619,7 +1619,7 @@ public class XmIRC : MonoBehaviour {
 			break;		
 		}
 		yield return new WaitForSeconds(2.0f);
-		int XRandomHello2=Random.Range(1,3);
+		int XRandomHello2=Random.Range(1,4);
 		switch (XRandomHello2){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text=XHackerChatText.GetComponent<Text>().text+"\n<WOZNIAK> Sorry, I have no use for any hacked items...";
@@ -1633,7 +1633,7 @@ public class XmIRC : MonoBehaviour {
 		}
 		
 		yield return new WaitForSeconds(2.0f);
-		int XRandom2ndText=Random.Range(1,3);
+		int XRandom2ndText=Random.Range(1,4);
 		switch (XRandom2ndText){	
 		case 1:
 			XHackerChatText.GetComponent<Text>().text=XHackerChatText.GetComponent<Text>().text+"\n<WOZNIAK> Try a hacker named MasterCardX! You can find him on the #HACKERS UNITED IRC channel!";
@@ -2384,13 +2384,14 @@ public class XmIRC : MonoBehaviour {
 			// value.
 			XTotalWEPKeysInCollection=XTotalWEPKeysInCollection-XNumberOfItemToSell;
 			PlayerPrefs.SetInt("XTotalWEPKeysInCollection",XTotalWEPKeysInCollection);
-			XPlayerCash=XPlayerCash+XTotalValue;
 			// Selling WEP keys is what completes mission 2. The status is read again here because
-			// XUnlockMission2 acts only when the status is 2.
+			// XUnlockMission2 acts only when the status is 2. As in case 4, the sale value is
+			// added after the unlock, which reloads the cash.
 			XMission2Status=PlayerPrefs.GetInt("XMission2Status");
 			if (XMission2Status==2){
 				XUnlockMission2();
 			}
+			XPlayerCash=XPlayerCash+XTotalValue;
 			break;
 
 		case 2:
@@ -2464,8 +2465,9 @@ public class XmIRC : MonoBehaviour {
 		// plus the sale value.
 		PlayerPrefs.SetFloat("XPlayerCash",XPlayerCash);
 	
-		// Redraws the panel from the saved counts. If a type has reached 0, the quantity drops to
-		// 0 and Sell Now is disabled.
+		// Redraws the panel from the saved counts with the quantity reset, as selecting an item
+		// does: it offers 1 again, or 0 with Sell Now disabled once a type has run out.
+		XNumberOfItemToSell = 0;
 		XUpdateSellItemsPanel();
 	}
 }

@@ -13,6 +13,7 @@ static class Desk
 		camera.GetComponent<AudioSource>();
 		Host.Create<XWidgetPanelNotifier>("XWidgetsPanel");
 		XTaskBarManager bar = Host.Create<XTaskBarManager>("XTaskBarManager");
+		XAnonHQControl hq = Host.Create<XAnonHQControl>("ANONHQ");
 		XDesktopScript desk = Host.Create<XDesktopScript>("XDeskTop");
 		desk.XGPGHolder = camera;
 		desk.MusicAudioSources = new AudioSource[3];
@@ -24,8 +25,7 @@ static class Desk
 		XStoreScript store = Window<XStoreScript>(desk.XStoreHolder);
 		store.XStoreHolder = desk.XStoreHolder;
 		store.XDeskTopMessageBox = box;
-		XAnonHQControl hq = Window<XAnonHQControl>(desk.XAnonHQ);
-		hq.gameObject.name = "ANONHQ";
+		desk.XAnonHQ = hq.gameObject;
 		hq.XPlayerPrefsHolder = desk.gameObject;
 		hq.XStoreWindow = desk.XStoreHolder;
 		hq.XMissionsWindow = desk.XMissionsWindow;
