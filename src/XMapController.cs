@@ -457,7 +457,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription2.SetActive(true);
         XSelectedCountrySecLevel = "AVERAGE";
         XSelectedCountryInternetSpeed = "EXCELLENT";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  81 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription2.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  81 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton3Pressed()
     {
@@ -467,7 +467,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription3.SetActive(true);
         XSelectedCountrySecLevel = "AVERAGE";
         XSelectedCountryInternetSpeed = "EXCELLENT";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  95 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription3.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  95 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton4Pressed()
     {
@@ -477,7 +477,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription4.SetActive(true);
         XSelectedCountrySecLevel = "LOW";
         XSelectedCountryInternetSpeed = "EXCELLENT";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  512 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription4.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  512 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton5Pressed()
     {
@@ -487,7 +487,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription5.SetActive(true);
         XSelectedCountrySecLevel = "LOW";
         XSelectedCountryInternetSpeed = "AVERAGE";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  151 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription5.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  151 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton6Pressed()
     {
@@ -497,7 +497,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription6.SetActive(true);
         XSelectedCountrySecLevel = "LOW";
         XSelectedCountryInternetSpeed = "AVERAGE";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  254 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription6.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  254 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton7Pressed()
     {
@@ -507,7 +507,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription7.SetActive(true);
         XSelectedCountrySecLevel = "HIGH";
         XSelectedCountryInternetSpeed = "EXCELLENT";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  2218 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription7.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  2218 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton8Pressed()
     {
@@ -517,7 +517,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription8.SetActive(true);
         XSelectedCountrySecLevel = "GOOD";
         XSelectedCountryInternetSpeed = "EXCELLENT";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  76 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription8.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  76 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton9Pressed()
     {
@@ -527,7 +527,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription9.SetActive(true);
         XSelectedCountrySecLevel = "LOW";
         XSelectedCountryInternetSpeed = "AVERAGE";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  40 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription9.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  40 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton10Pressed()
     {
@@ -537,7 +537,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription10.SetActive(true);
         XSelectedCountrySecLevel = "LOW";
         XSelectedCountryInternetSpeed = "AVERAGE";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  1633 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription10.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  1633 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton11Pressed()
     {
@@ -547,7 +547,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription11.SetActive(true);
         XSelectedCountrySecLevel = "LOW";
         XSelectedCountryInternetSpeed = "POOR";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  224 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription11.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  224 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton12Pressed()
     {
@@ -557,7 +557,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription12.SetActive(true);
         XSelectedCountrySecLevel = "AVERAGE";
         XSelectedCountryInternetSpeed = "GOOD";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  33 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription12.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  33 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton13Pressed()
     {
@@ -567,7 +567,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription13.SetActive(true);
         XSelectedCountrySecLevel = "VERY LOW";
         XSelectedCountryInternetSpeed = "BAD";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  9 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription13.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  9 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton14Pressed()
     {
@@ -577,7 +577,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription14.SetActive(true);
         XSelectedCountrySecLevel = "HIGH";
         XSelectedCountryInternetSpeed = "EXCELLENT";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  187 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription14.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  187 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton15Pressed()
     {
@@ -587,7 +587,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription15.SetActive(true);
         XSelectedCountrySecLevel = "VERY HIGH";
         XSelectedCountryInternetSpeed = "EXCELLENT";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  56 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription15.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  56 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton16Pressed()
     {
@@ -597,7 +597,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription16.SetActive(true);
         XSelectedCountrySecLevel = "AVERAGE";
         XSelectedCountryInternetSpeed = "AVERAGE";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  323 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription16.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  323 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton17Pressed()
     {
@@ -607,7 +607,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription17.SetActive(true);
         XSelectedCountrySecLevel = "HIGH";
         XSelectedCountryInternetSpeed = "AVERAGE";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  77 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription17.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  77 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton18Pressed()
     {
@@ -619,7 +619,7 @@ public class XMapController : MonoBehaviour
         XSelectedCountryInternetSpeed = "GOOD";
         // The device count here is written out as "50 000" with no "Million", unlike the other
         // countries.
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  50 000 \n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription18.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  50 000 \n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton19Pressed()
     {
@@ -629,7 +629,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription19.SetActive(true);
         XSelectedCountrySecLevel = "GOOD";
         XSelectedCountryInternetSpeed = "EXCELLENT";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  52 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription19.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  52 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton20Pressed()
     {
@@ -639,7 +639,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription20.SetActive(true);
         XSelectedCountrySecLevel = "LOW";
         XSelectedCountryInternetSpeed = "POOR";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  19 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription20.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  19 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton21Pressed()
     {
@@ -649,7 +649,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription21.SetActive(true);
         XSelectedCountrySecLevel = "AVERAGE";
         XSelectedCountryInternetSpeed = "AVERAGE";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  60 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription21.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  60 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton22Pressed()
     {
@@ -659,7 +659,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription22.SetActive(true);
         XSelectedCountrySecLevel = "LOW";
         XSelectedCountryInternetSpeed = "POOR";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  41 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription22.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  41 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton23Pressed()
     {
@@ -669,17 +669,17 @@ public class XMapController : MonoBehaviour
         XLocationDescription23.SetActive(true);
         XSelectedCountrySecLevel = "GOOD";
         XSelectedCountryInternetSpeed = "GOOD";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  8 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription23.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  8 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton24Pressed()
     {
-        XTempDestination = "SWEEDEN";
+        XTempDestination = "SWEDEN";
         XHideLocationButtons();
         XLocationButton24.SetActive(true);
         XLocationDescription24.SetActive(true);
         XSelectedCountrySecLevel = "GOOD";
         XSelectedCountryInternetSpeed = "GOOD";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  14 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription24.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  14 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton25Pressed()
     {
@@ -689,7 +689,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription25.SetActive(true);
         XSelectedCountrySecLevel = "GOOD";
         XSelectedCountryInternetSpeed = "EXCELLENT";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  9 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription25.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  9 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton26Pressed()
     {
@@ -699,7 +699,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription26.SetActive(true);
         XSelectedCountrySecLevel = "VERY LOW";
         XSelectedCountryInternetSpeed = "POOR";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  3 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription26.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  3 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton27Pressed()
     {
@@ -709,7 +709,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription27.SetActive(true);
         XSelectedCountrySecLevel = "LOW";
         XSelectedCountryInternetSpeed = "AVERAGE";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  62 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription27.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  62 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton28Pressed()
     {
@@ -719,7 +719,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription28.SetActive(true);
         XSelectedCountrySecLevel = "AVERAGE";
         XSelectedCountryInternetSpeed = "AVERAGE";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  110 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription28.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  110 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton29Pressed()
     {
@@ -729,7 +729,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription29.SetActive(true);
         XSelectedCountrySecLevel = "VERY GOOD";
         XSelectedCountryInternetSpeed = "EXCELLENT";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  7 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription29.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  7 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton30Pressed()
     {
@@ -739,7 +739,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription30.SetActive(true);
         XSelectedCountrySecLevel = "LOW";
         XSelectedCountryInternetSpeed = "AVERAGE";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  48 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription30.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  48 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton31Pressed()
     {
@@ -749,7 +749,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription31.SetActive(true);
         XSelectedCountrySecLevel = "AVERAGE";
         XSelectedCountryInternetSpeed = "AVERAGE";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  21 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription31.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  21 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton32Pressed()
     {
@@ -759,7 +759,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription32.SetActive(true);
         XSelectedCountrySecLevel = "GOOD";
         XSelectedCountryInternetSpeed = "EXCELLENT";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  66 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription32.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  66 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton33Pressed()
     {
@@ -769,7 +769,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription33.SetActive(true);
         XSelectedCountrySecLevel = "LOW";
         XSelectedCountryInternetSpeed = "POOR";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  15 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription33.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  15 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton34Pressed()
     {
@@ -779,7 +779,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription34.SetActive(true);
         XSelectedCountrySecLevel = "VERY LOW";
         XSelectedCountryInternetSpeed = "POOR";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  6 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription34.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  6 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton35Pressed()
     {
@@ -789,7 +789,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription35.SetActive(true);
         XSelectedCountrySecLevel = "VERY LOW";
         XSelectedCountryInternetSpeed = "VERY POOR";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  5 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription35.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  5 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton36Pressed()
     {
@@ -800,17 +800,17 @@ public class XMapController : MonoBehaviour
         XSelectedCountrySecLevel = "HIGH";
         XSelectedCountryInternetSpeed = "POOR";
         // A fractional count is given in millions here, as "0.6 Million".
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  0.6 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription36.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  0.6 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton37Pressed()
     {
-        XTempDestination = "MORROCO";
+        XTempDestination = "MOROCCO";
         XHideLocationButtons();
         XLocationButton37.SetActive(true);
         XLocationDescription37.SetActive(true);
         XSelectedCountrySecLevel = "AVERAGE";
         XSelectedCountryInternetSpeed = "GOOD";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  42 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription37.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  42 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton38Pressed()
     {
@@ -820,7 +820,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription38.SetActive(true);
         XSelectedCountrySecLevel = "LOW";
         XSelectedCountryInternetSpeed = "VERY POOR";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  6 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription38.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  6 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton39Pressed()
     {
@@ -830,7 +830,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription39.SetActive(true);
         XSelectedCountrySecLevel = "VERY HIGH";
         XSelectedCountryInternetSpeed = "EXCELLENT";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  186 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription39.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  186 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton40Pressed()
     {
@@ -840,7 +840,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription40.SetActive(true);
         XSelectedCountrySecLevel = "LOW";
         XSelectedCountryInternetSpeed = "AVERAGE";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  141 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription40.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  141 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton41Pressed()
     {
@@ -850,7 +850,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription41.SetActive(true);
         XSelectedCountrySecLevel = "VERY LOW";
         XSelectedCountryInternetSpeed = "VERY POOR";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  111 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription41.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  111 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton42Pressed()
     {
@@ -860,7 +860,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription42.SetActive(true);
         XSelectedCountrySecLevel = "LOW";
         XSelectedCountryInternetSpeed = "POOR";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  41 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription42.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  41 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton43Pressed()
     {
@@ -870,7 +870,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription43.SetActive(true);
         XSelectedCountrySecLevel = "AVERAGE";
         XSelectedCountryInternetSpeed = "POOR";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  31 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription43.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  31 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton44Pressed()
     {
@@ -880,7 +880,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription44.SetActive(true);
         XSelectedCountrySecLevel = "GOOD";
         XSelectedCountryInternetSpeed = "EXCELLENT";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  69 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription44.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  69 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton45Pressed()
     {
@@ -890,7 +890,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription45.SetActive(true);
         XSelectedCountrySecLevel = "GOOD";
         XSelectedCountryInternetSpeed = "EXCELLENT";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  73 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription45.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  73 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton46Pressed()
     {
@@ -900,7 +900,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription46.SetActive(true);
         XSelectedCountrySecLevel = "LOW";
         XSelectedCountryInternetSpeed = "AVERAGE";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  13 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription46.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  13 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton47Pressed()
     {
@@ -910,7 +910,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription47.SetActive(true);
         XSelectedCountrySecLevel = "VERY HIGH";
         XSelectedCountryInternetSpeed = "EXCELLENT";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  92 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription47.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  92 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton48Pressed()
     {
@@ -920,7 +920,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription48.SetActive(true);
         XSelectedCountrySecLevel = "GOOD";
         XSelectedCountryInternetSpeed = "GOOD";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  55 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription48.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  55 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton49Pressed()
     {
@@ -930,7 +930,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription49.SetActive(true);
         XSelectedCountrySecLevel = "GOOD";
         XSelectedCountryInternetSpeed = "GOOD";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  47 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription49.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  47 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     public void XLocationButton50Pressed()
     {
@@ -940,7 +940,7 @@ public class XMapController : MonoBehaviour
         XLocationDescription50.SetActive(true);
         XSelectedCountrySecLevel = "AVERAGE";
         XSelectedCountryInternetSpeed = "GOOD";
-        XLocationDescription1.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  89 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
+        XLocationDescription50.transform.GetChild(0).GetComponent<Text>().text = "\nTOTAL DEVICES :  89 Million\n\nSECURITY LEVEL :  " + XSelectedCountrySecLevel + "\n\nINTERNET SPEED :  " + XSelectedCountryInternetSpeed;
     }
     /// <summary>
     /// Opens the confirm panel for a starting country. It expects the caller to have set
