@@ -63,6 +63,17 @@ static class Desk
 		return desk;
 	}
 
+	/// <summary>The desktop after its first frame, on a continued save at a location.</summary>
+	internal static XDesktopScript Loaded()
+	{
+		PlayerPrefs.SetString("XSaveGameStartingState", "XLoadingSavedGame");
+		PlayerPrefs.SetString("XCurrentLocation", "SPAIN");
+		PlayerPrefs.SetString("XOptionsMusicOnOff", "ON");
+		XDesktopScript desk = Build();
+		Host.Frame();
+		return desk;
+	}
+
 	internal static T Window<T>(GameObject window) where T : MonoBehaviour, new()
 	{
 		window.SetActive(false);

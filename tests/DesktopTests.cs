@@ -4,15 +4,6 @@ using Xunit;
 
 public class DesktopTests
 {
-	static XDesktopScript Desktop(string state = "XLoadingSavedGame")
-	{
-		PlayerPrefs.SetString("XSaveGameStartingState", state);
-		PlayerPrefs.SetString("XOptionsMusicOnOff", "ON");
-		XDesktopScript desk = Desk.Build();
-		Host.Frame();
-		return desk;
-	}
-
 	static XTaskBarManager Bar()
 	{
 		return GameObject.Find("XTaskBarManager").GetComponent<XTaskBarManager>();
@@ -64,7 +55,7 @@ public class DesktopTests
 	public void ProgramButtonsOpenOneProgramAtATime()
 	{
 		Host.Reset();
-		XDesktopScript desk = Desktop();
+		XDesktopScript desk = Desk.Loaded();
 		desk.XmIRCButton();
 		Assert.True(desk.XmIRC.activeSelf);
 		desk.XmIRCButton();
@@ -99,7 +90,7 @@ public class DesktopTests
 	public void TheStartMenuOffersTheStoreUntilToolsAreOwned()
 	{
 		Host.Reset();
-		XDesktopScript desk = Desktop();
+		XDesktopScript desk = Desk.Loaded();
 		XStartPanelControl start = StartMenu(desk);
 		desk.XStartButtonClick();
 		Assert.True(desk.XStartButton.activeSelf);
@@ -139,7 +130,7 @@ public class DesktopTests
 		PlayerPrefs.SetInt("XPlayerHasXWifiCracker1", 1);
 		PlayerPrefs.SetInt("XPlayerHasXNetAnalyzer", 1);
 		PlayerPrefs.SetInt("XPlayerHasXExploitLauncher", 1);
-		XDesktopScript desk = Desktop();
+		XDesktopScript desk = Desk.Loaded();
 		XStartPanelControl start = StartMenu(desk);
 		start.XNetworkingPosition1.transform.position = new Vector3(0, 10, 0);
 		start.XNetworkingPosition2.transform.position = new Vector3(0, 20, 0);
@@ -173,7 +164,7 @@ public class DesktopTests
 	public void TheTaskBarMinimisesAndRestoresOneToolAtATime()
 	{
 		Host.Reset();
-		XDesktopScript desk = Desktop();
+		XDesktopScript desk = Desk.Loaded();
 		XTaskBarManager bar = Bar();
 		desk.XWifiCrackerButton();
 		Assert.Same(bar.XRunningProgramsHolder.transform, bar.XProgramWifiCracker1.transform.parent);
@@ -200,7 +191,7 @@ public class DesktopTests
 	public void TheWidgetsPanelSlidesOutAndIn()
 	{
 		Host.Reset();
-		XDesktopScript desk = Desktop();
+		XDesktopScript desk = Desk.Loaded();
 		Animation panel = GameObject.Find("XWidgetsPanel").GetComponent<Animation>();
 		desk.XWigdetsButton();
 		Assert.True(desk.XWidgetsPanelOnOff);
@@ -218,7 +209,7 @@ public class DesktopTests
 		PlayerPrefs.SetInt("XTotalDiskSpace", 250);
 		PlayerPrefs.SetInt("XFreeDiskSpace", 200);
 		PlayerPrefs.SetInt("XPlayerHasXWifiCracker1", 1);
-		XDesktopScript desk = Desktop();
+		XDesktopScript desk = Desk.Loaded();
 		desk.XMoneyWidgetButton();
 		Assert.True(desk.XMoneyWidget.activeSelf);
 		Assert.Equal("2900", desk.XMoneyWidget.GetComponent<XMoneyWidgetControl>().XCashIndicator.GetComponent<Text>().text);
@@ -260,7 +251,7 @@ public class DesktopTests
 	{
 		Host.Reset();
 		PlayerPrefs.SetInt("XSelectedWallpaper", 4);
-		XDesktopScript desk = Desktop();
+		XDesktopScript desk = Desk.Loaded();
 		XConfigWidgetControl settings = OpenSettings(desk);
 		settings.XChangeWallpapersButton();
 		settings.XNextWallpaper();
@@ -289,7 +280,7 @@ public class DesktopTests
 	{
 		Host.Reset();
 		PlayerPrefs.SetString("XSelectedTheme", "XDefault");
-		XDesktopScript desk = Desktop();
+		XDesktopScript desk = Desk.Loaded();
 		XConfigWidgetControl settings = desk.XConfigWidget.GetComponent<XConfigWidgetControl>();
 		XSmallThemeR widget = settings.GetComponent<XSmallThemeR>();
 		widget.XRed = Color.red;
@@ -330,7 +321,7 @@ public class DesktopTests
 	public void TheSoundSwitchStopsAndRestartsTheMusic()
 	{
 		Host.Reset();
-		XDesktopScript desk = Desktop();
+		XDesktopScript desk = Desk.Loaded();
 		XConfigWidgetControl settings = OpenSettings(desk);
 		settings.XMusicAndSoundOnOff();
 		Assert.Equal("OFF", PlayerPrefs.GetString("XOptionsMusicOnOff"));
@@ -347,7 +338,7 @@ public class DesktopTests
 	public void TheMusicPlayerCyclesThroughThreeSongs()
 	{
 		Host.Reset();
-		XDesktopScript desk = Desktop();
+		XDesktopScript desk = Desk.Loaded();
 		AudioSource[] songs = desk.MusicAudioSources;
 		desk.XCurrentSong = 2;
 		desk.XNextSong();
@@ -368,7 +359,7 @@ public class DesktopTests
 	public void ProfileAndHeadquartersWindowsOpenAndClose()
 	{
 		Host.Reset();
-		XDesktopScript desk = Desktop();
+		XDesktopScript desk = Desk.Loaded();
 		XStartPanelControl start = StartMenu(desk);
 		desk.XStartButtonClick();
 		start.XMyProfileStatistics();
@@ -414,16 +405,16 @@ public class DesktopTests
 	public void LeavingTheDesktopLoadsTheOtherScenes()
 	{
 		Host.Reset();
-		Desktop().XGoToWorldMap();
+		Desk.Loaded().XGoToWorldMap();
 		Host.Frame();
 		Assert.Equal("Simple Move Rotate Scale Relative", Application.loadedLevelName);
-		Desktop().XGoTo3DGlobe();
+		Desk.Loaded().XGoTo3DGlobe();
 		Host.Frame();
 		Assert.Equal("population", Application.loadedLevelName);
-		Desktop().XDecypherGame();
+		Desk.Loaded().XDecypherGame();
 		Host.Frame();
 		Assert.Equal("XDecypherMenu", Application.loadedLevelName);
-		XDesktopScript desk = Desktop();
+		XDesktopScript desk = Desk.Loaded();
 		desk.XShutDownWindow.SetActive(false);
 		desk.XDesktopQuit();
 		Assert.True(desk.XShutDownWindow.activeSelf);

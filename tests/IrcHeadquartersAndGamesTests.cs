@@ -5,14 +5,6 @@ using Xunit;
 
 public class IrcHeadquartersAndGamesTests
 {
-	static XDesktopScript Desktop()
-	{
-		PlayerPrefs.SetString("XSaveGameStartingState", "XLoadingSavedGame");
-		XDesktopScript desk = Desk.Build();
-		Host.Frame();
-		return desk;
-	}
-
 	static XmIRC Irc(XDesktopScript desk)
 	{
 		XmIRC irc = desk.XmIRC.GetComponent<XmIRC>();
@@ -41,7 +33,7 @@ public class IrcHeadquartersAndGamesTests
 	public void ChannelsShowTheirBannerAndMembers()
 	{
 		Host.Reset();
-		XmIRC irc = Irc(Desktop());
+		XmIRC irc = Irc(Desk.Loaded());
 		irc.XChannel3();
 		Assert.StartsWith("* Connected to irc.chinaunderground.cn (9992)", Text(irc.XChannelInfoText));
 		irc.XChannel5();
@@ -57,7 +49,7 @@ public class IrcHeadquartersAndGamesTests
 	public void MembersOfTheFirstChannelAnswerWhenPresent()
 	{
 		Host.Reset();
-		XmIRC irc = Irc(Desktop());
+		XmIRC irc = Irc(Desk.Loaded());
 		irc.XChannel1();
 		irc.XJoinChannelButton();
 		irc.XSelectHacker3();
@@ -91,7 +83,7 @@ public class IrcHeadquartersAndGamesTests
 	public void EveryGreetingOfAChatCanBeChosen()
 	{
 		Host.Reset();
-		XmIRC irc = Irc(Desktop());
+		XmIRC irc = Irc(Desk.Loaded());
 		HashSet<string> greetings = new HashSet<string>();
 		for (int i = 0; i < 30; i++) {
 			Chat(irc, irc.XSelectHacker3);
@@ -106,7 +98,7 @@ public class IrcHeadquartersAndGamesTests
 		Host.Reset();
 		PlayerPrefs.SetInt("XTotalWEPKeysInCollection", 5);
 		PlayerPrefs.SetFloat("XPlayerCash", 100);
-		XmIRC irc = Irc(Desktop());
+		XmIRC irc = Irc(Desk.Loaded());
 		Chat(irc, irc.XSelectHacker3);
 		Host.Run(2.1f);
 		irc.XSellItemsButtonPressed();
@@ -151,7 +143,7 @@ public class IrcHeadquartersAndGamesTests
 		PlayerPrefs.SetInt("XMission2Status", 2);
 		PlayerPrefs.SetFloat("XPlayerCash", 1000);
 		PlayerPrefs.SetInt("XTotalXPPoints", 100);
-		XmIRC irc = Irc(Desktop());
+		XmIRC irc = Irc(Desk.Loaded());
 		int mail = PlayerPrefs.GetInt("XNewMail"), total = PlayerPrefs.GetInt("XTotalMail");
 		irc.XSellItemsPanel.SetActive(true);
 		irc.XSelectItem1();
@@ -174,7 +166,7 @@ public class IrcHeadquartersAndGamesTests
 		PlayerPrefs.SetString("XOptionsLanguage", "Romanian");
 		PlayerPrefs.SetInt("XNewAvailableMissions", 1);
 		PlayerPrefs.SetInt("XNewAvailableStore", 2);
-		XDesktopScript desk = Desktop();
+		XDesktopScript desk = Desk.Loaded();
 		XAnonHQControl hq = desk.XAnonHQ.GetComponent<XAnonHQControl>();
 		desk.XAnonHQButton();
 		Assert.True(desk.XAnonHQ.activeSelf);
@@ -216,7 +208,7 @@ public class IrcHeadquartersAndGamesTests
 	public void HeadquartersRankingWaitsForTheSignIn()
 	{
 		Host.Reset();
-		XDesktopScript desk = Desktop();
+		XDesktopScript desk = Desk.Loaded();
 		XGPG gpg = desk.XGPGHolder.GetComponent<XGPG>();
 		gpg.XGPGLogOut();
 		XAnonHQControl hq = desk.XAnonHQ.GetComponent<XAnonHQControl>();

@@ -4,14 +4,6 @@ using Xunit;
 
 public class MailAndMissionsTests
 {
-	static XDesktopScript Desktop()
-	{
-		PlayerPrefs.SetString("XSaveGameStartingState", "XLoadingSavedGame");
-		XDesktopScript desk = Desk.Build();
-		Host.Frame();
-		return desk;
-	}
-
 	static XNewEmailWidget Inbox(XDesktopScript desk)
 	{
 		desk.XMailWidgetButton();
@@ -25,7 +17,7 @@ public class MailAndMissionsTests
 		PlayerPrefs.SetInt("XEmail1Status", 1);
 		PlayerPrefs.SetInt("XNewMail", 1);
 		PlayerPrefs.SetInt("XTotalMail", 1);
-		XDesktopScript desk = Desktop();
+		XDesktopScript desk = Desk.Loaded();
 		XWidgetPanelNotifier notifier = GameObject.Find("XWidgetsPanel").GetComponent<XWidgetPanelNotifier>();
 		Assert.True(notifier.XMailWidgetBlinker.activeSelf);
 		XNewEmailWidget inbox = Inbox(desk);
@@ -48,7 +40,7 @@ public class MailAndMissionsTests
 		PlayerPrefs.SetInt("XEmail2Status", 1);
 		PlayerPrefs.SetInt("XEmail3Status", 1);
 		PlayerPrefs.SetInt("XNewMail", 2);
-		XDesktopScript desk = Desktop();
+		XDesktopScript desk = Desk.Loaded();
 		XNewEmailWidget inbox = Inbox(desk);
 		inbox.XEMail2Clicked();
 		inbox.XDeleteEmail();
@@ -72,7 +64,7 @@ public class MailAndMissionsTests
 	{
 		Host.Reset();
 		PlayerPrefs.SetInt("XTotalMail", 3);
-		XDesktopScript desk = Desktop();
+		XDesktopScript desk = Desk.Loaded();
 		XMailWidget widget = desk.XMailWidget.GetComponent<XMailWidget>();
 		XReadEmailControl reader = desk.XEmailWindow.GetComponent<XReadEmailControl>();
 		Host.Add<TW_MultiStrings_Regular>(reader.XEmailText3).GetComponent<Text>().text = "MISSION ONE DONE";
@@ -115,7 +107,7 @@ public class MailAndMissionsTests
 	public void TheMissionBoardAcceptsAMissionOnlyAfterTheOneBefore()
 	{
 		Host.Reset();
-		XDesktopScript desk = Desktop();
+		XDesktopScript desk = Desk.Loaded();
 		XNewMissionWindow board = Desk.Window<XNewMissionWindow>(desk.XMissionsWindow);
 		Host.Add<XBlink3>(board.XAcceptButton);
 		desk.XMissionsWindow.SetActive(true);
@@ -153,7 +145,7 @@ public class MailAndMissionsTests
 		Host.Reset();
 		PlayerPrefs.SetInt("XTotalMail", 1);
 		PlayerPrefs.SetInt("XNewMail", 0);
-		Desktop();
+		Desk.Loaded();
 		XMissionsControl missions = Host.Create<XMissionsControl>("XMissionsWindow");
 		Host.Frame();
 		missions.XMissionSelectorRightButton();

@@ -4,15 +4,6 @@ using Xunit;
 
 public class NetworkToolsTests
 {
-	static XDesktopScript Desktop()
-	{
-		PlayerPrefs.SetString("XSaveGameStartingState", "XLoadingSavedGame");
-		PlayerPrefs.SetString("XCurrentLocation", "SPAIN");
-		XDesktopScript desk = Desk.Build();
-		Host.Frame();
-		return desk;
-	}
-
 	static XNetAnalyser1 OpenAnalyser(XDesktopScript desk)
 	{
 		GameObject.Find("XTaskBarManager").GetComponent<XTaskBarManager>().XTaskBarNetAnalyzerStart();
@@ -43,7 +34,7 @@ public class NetworkToolsTests
 		Host.Reset();
 		PlayerPrefs.SetInt("XMission3Status", 2);
 		PlayerPrefs.SetFloat("XPlayerCash", 1200);
-		XDesktopScript desk = Desktop();
+		XDesktopScript desk = Desk.Loaded();
 		XNetAnalyser1 analyser = OpenAnalyser(desk);
 		analyser.XAnalyzeButton();
 		Assert.Equal("PLEASE CONNECT TO A NETWORK FIRST!", analyser.XNAMessageText.GetComponent<Text>().text);
@@ -77,7 +68,7 @@ public class NetworkToolsTests
 	public void ADevicesServicesFollowItsType()
 	{
 		Host.Reset();
-		XDesktopScript desk = Desktop();
+		XDesktopScript desk = Desk.Loaded();
 		XNetAnalyser1 analyser = Scanned(desk);
 		analyser.XSelectDevice2();
 		Assert.True(analyser.XServicesButton.GetComponent<Button>().interactable);
@@ -108,7 +99,7 @@ public class NetworkToolsTests
 	public void TheAnalyserHandsTheChosenDeviceToTheExploitLauncher()
 	{
 		Host.Reset();
-		XDesktopScript desk = Desktop();
+		XDesktopScript desk = Desk.Loaded();
 		XExploitLauncherControl launcher = desk.XExploitLauncherWindow.GetComponent<XExploitLauncherControl>();
 		GameObject label = new GameObject("XTargetedIP");
 		label.transform.parent = launcher.XMainPanel.transform;
@@ -142,7 +133,7 @@ public class NetworkToolsTests
 		Host.Reset();
 		PlayerPrefs.SetInt("XBotNetTotalDevices", 3);
 		PlayerPrefs.SetInt("XBotNetTotalCores", 8);
-		XDesktopScript desk = Desktop();
+		XDesktopScript desk = Desk.Loaded();
 		XTaskBarManager bar = GameObject.Find("XTaskBarManager").GetComponent<XTaskBarManager>();
 		bar.XTaskBarBotNetServer();
 		bar.XTaskBarBotNetServerStart();
@@ -173,7 +164,7 @@ public class NetworkToolsTests
 	public void LeavingTheAnalyserAndTheLauncherStopsTheirTaskbarEntries()
 	{
 		Host.Reset();
-		XDesktopScript desk = Desktop();
+		XDesktopScript desk = Desk.Loaded();
 		XTaskBarManager bar = GameObject.Find("XTaskBarManager").GetComponent<XTaskBarManager>();
 		OpenAnalyser(desk).XNetAnalyzerExit();
 		Assert.False(desk.XNetAnalizerWindow.activeSelf);

@@ -10,21 +10,18 @@ public class WifiTests
 		return desk.XWifiWidget.GetComponent<XWifiWidgetControl>();
 	}
 
-	/// <summary>The desktop after its first frame, on a continued save at a location.</summary>
-	static XDesktopScript Desktop()
+	static int[] Levels(XWifiWidgetControl widget)
 	{
-		PlayerPrefs.SetString("XSaveGameStartingState", "XLoadingSavedGame");
-		PlayerPrefs.SetString("XCurrentLocation", "SPAIN");
-		XDesktopScript desk = Desk.Build();
-		Host.Frame();
-		return desk;
+		return new[] { widget.XWifi1SecLvl, widget.XWifi2SecLvl, widget.XWifi3SecLvl, widget.XWifi4SecLvl, widget.XWifi5SecLvl,
+			widget.XWifi6SecLvl, widget.XWifi7SecLvl, widget.XWifi8SecLvl, widget.XWifi9SecLvl, widget.XWifi10SecLvl,
+			widget.XWifi11SecLvl, widget.XWifi12SecLvl, widget.XWifi13SecLvl };
 	}
 
 	[Fact]
 	public void TheWidgetListsThirteenNetworksOfEveryLevel()
 	{
 		Host.Reset();
-		XDesktopScript desk = Desktop();
+		XDesktopScript desk = Desk.Loaded();
 		desk.XWifiWidgetButton();
 		XWifiWidgetControl widget = Widget(desk);
 		GameObject[] slots = { widget.XDetectedWifiSlot1, widget.XDetectedWifiSlot2, widget.XDetectedWifiSlot3, widget.XDetectedWifiSlot4,
@@ -34,9 +31,7 @@ public class WifiTests
 		Assert.DoesNotContain("", names);
 		Assert.DoesNotContain("-", names);
 		Assert.Equal(13, names.Distinct().Count());
-		int[] levels = { widget.XWifi1SecLvl, widget.XWifi2SecLvl, widget.XWifi3SecLvl, widget.XWifi4SecLvl, widget.XWifi5SecLvl,
-			widget.XWifi6SecLvl, widget.XWifi7SecLvl, widget.XWifi8SecLvl, widget.XWifi9SecLvl, widget.XWifi10SecLvl,
-			widget.XWifi11SecLvl, widget.XWifi12SecLvl, widget.XWifi13SecLvl };
+		int[] levels = Levels(widget);
 		Assert.Equal(new[] { 0, 1, 2, 3 }, levels.Distinct().OrderBy(level => level));
 	}
 
@@ -44,7 +39,7 @@ public class WifiTests
 	public void ConnectingNeedsAnOpenNetworkOrItsKey()
 	{
 		Host.Reset();
-		XDesktopScript desk = Desktop();
+		XDesktopScript desk = Desk.Loaded();
 		desk.XWifiWidgetButton();
 		XWifiWidgetControl widget = Widget(desk);
 		Assert.True(desk.XWirelessIsDisconnectedIcon.activeSelf);
@@ -91,9 +86,7 @@ public class WifiTests
 	{
 		XWifiWidgetControl widget = Widget(desk);
 		desk.XWifiWidget.SetActive(true);
-		int[] levels = { widget.XWifi1SecLvl, widget.XWifi2SecLvl, widget.XWifi3SecLvl, widget.XWifi4SecLvl, widget.XWifi5SecLvl,
-			widget.XWifi6SecLvl, widget.XWifi7SecLvl, widget.XWifi8SecLvl, widget.XWifi9SecLvl, widget.XWifi10SecLvl,
-			widget.XWifi11SecLvl, widget.XWifi12SecLvl, widget.XWifi13SecLvl };
+		int[] levels = Levels(widget);
 		desk.XWifiWidget.SetActive(false);
 		return System.Array.IndexOf(levels, level) + 1;
 	}
@@ -104,7 +97,7 @@ public class WifiTests
 		Host.Reset();
 		PlayerPrefs.SetInt("XMission1Status", 2);
 		PlayerPrefs.SetFloat("XPlayerCash", 3000);
-		XDesktopScript desk = Desktop();
+		XDesktopScript desk = Desk.Loaded();
 		int mail = PlayerPrefs.GetInt("XNewMail"), total = PlayerPrefs.GetInt("XTotalMail");
 		XWfiCrackerScript cracker = OpenCracker(desk);
 		int wep = Slot(desk, 1);
@@ -147,7 +140,7 @@ public class WifiTests
 	public void OpenStrongAndOwnedNetworksAreNotCracked()
 	{
 		Host.Reset();
-		XDesktopScript desk = Desktop();
+		XDesktopScript desk = Desk.Loaded();
 		XWfiCrackerScript cracker = OpenCracker(desk);
 		Target(cracker, Slot(desk, 0));
 		Assert.True(cracker.XNoNeedToCrackMessage.activeSelf);
@@ -166,7 +159,7 @@ public class WifiTests
 	public void TheThirteenthNetworkTakesItsLevelFromTheWidget()
 	{
 		Host.Reset();
-		XDesktopScript desk = Desktop();
+		XDesktopScript desk = Desk.Loaded();
 		XWfiCrackerScript cracker = OpenCracker(desk);
 		desk.XWifiWidget.SetActive(true);
 		int level = Widget(desk).XWifi13SecLvl;
@@ -181,7 +174,7 @@ public class WifiTests
 	public void LeavingTheCrackersHidesThemAndStopsTheirTaskbarEntries()
 	{
 		Host.Reset();
-		XDesktopScript desk = Desktop();
+		XDesktopScript desk = Desk.Loaded();
 		XTaskBarManager bar = GameObject.Find("XTaskBarManager").GetComponent<XTaskBarManager>();
 		XWfiCrackerScript cracker = OpenCracker(desk);
 		Assert.True(bar.XProgramWifiCracker1.activeSelf);
