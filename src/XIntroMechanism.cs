@@ -40,7 +40,6 @@ public class XIntroMechanism : MonoBehaviour {
 	void Start () {
 		XFirstRun = PlayerPrefs.GetString ("XFirstRun");
 		XOptionsLanguage = PlayerPrefs.GetString ("XOptionsLanguage");
-		// The single | evaluates both comparisons; with plain bools the result is the same as ||.
 		if (XFirstRun == string.Empty){
 			// Starting state: 250 of 250 disk space free, one unread mail in a total of one, 3000
 			// cash, all three missions neither accepted nor completed, and no tools owned.
