@@ -149,7 +149,7 @@ public class XAnonHQControl: MonoBehaviour {
 		XLink4.SetActive (false);
 		XLink5.SetActive (false);
 		XEnterButton.SetActive (true);	
-		// The panels are shown only on the first expansion; the flag stays true afterwards.
+		// The panels are shown only while not expanded; XRetractWelcomePanel clears the flag.
 		if (XWelcomePanelExpanded == false) {
 			XEnterPanel.SetActive (true);
 			XNewItemsPanel.SetActive (true);

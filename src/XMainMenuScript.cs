@@ -175,7 +175,7 @@ public bool XPlayerLoggedIn;
 	
 	XSaveGameStartingState = PlayerPrefs.GetString("XSaveGameStartingState");
 	XPlayerCash = PlayerPrefs.GetFloat("XPlayerCash");
-	XSaveGameXP = PlayerPrefs.GetString("XSaveGameXP");
+	XSaveGameXP = PlayerPrefs.GetInt("XTotalXPPoints").ToString();
 	XSaveGameHackerLevel = PlayerPrefs.GetString("XSaveGameHackerLevel");
 	XOptionsMusicOnOff = PlayerPrefs.GetString("XOptionsMusicOnOff");
 
@@ -836,7 +836,7 @@ XOptionsLanguage = PlayerPrefs.GetString("XOptionsLanguage");
  public void XUpdateLoadGameCanvas(){
  XOptionsLanguage = PlayerPrefs.GetString("XOptionsLanguage");
  XPlayerCash = PlayerPrefs.GetFloat("XPlayerCash");
- XSaveGameXP = PlayerPrefs.GetString("XSaveGameXP");
+ XSaveGameXP = PlayerPrefs.GetInt("XTotalXPPoints").ToString();
 
  
   switch( XOptionsLanguage ){

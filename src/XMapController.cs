@@ -1170,8 +1170,6 @@ public class XMapController : MonoBehaviour
     }
     public void XSelectLocation24()
     {
-        // The name saved here for this entry is not spelled the same as the destination name set
-        // by XLocationButton24Pressed.
         XCurrentLocation = "SWEDEN";
         PlayerPrefs.SetString("XCurrentLocation", XCurrentLocation);
         XAreYouSure();
@@ -1253,8 +1251,6 @@ public class XMapController : MonoBehaviour
     }
     public void XSelectLocation37()
     {
-        // The name saved here for this entry is not spelled the same as the destination name set
-        // by XLocationButton37Pressed.
         XCurrentLocation = "MOROCCO";
         PlayerPrefs.SetString("XCurrentLocation", XCurrentLocation);
         XAreYouSure();

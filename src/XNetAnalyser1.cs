@@ -494,8 +494,9 @@ public partial class XNetAnalyser1 : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Shows the devices of the network the wifi widget is connected to, one card each. Every
-	/// network holds devices of these kinds; its slot number gives them their own addresses.
+	/// Shows the devices of the network the wifi widget is connected to, one card each. Each
+	/// network lists its own rows of the device table; its slot number gives them their own
+	/// addresses.
 	/// </summary>
 	public void XUpdateDevicesList(){
 		XClearDevicesList ();
@@ -508,11 +509,33 @@ public partial class XNetAnalyser1 : MonoBehaviour {
 			{"23", "Personal Computer", "Tower X9"},
 			{"34", "Mobile Phone", "Phonix S7"},
 			{"45", "Printer", "InkJet 3000"},
-			{"56", "Smart TV", "ViewMax 55"}
+			{"56", "Smart TV", "ViewMax 55"},
+			{"67", "Tablet", "Slate 10"},
+			{"78", "Gaming Console", "PlayBox One"},
+			{"89", "Mail Server", "PostRack M2"},
+			{"90", "Web Server", "HostRack W4"},
+			{"101", "Data Server", "StoreRack D8"}
 		};
-		for (int i = 0; i < XDevices.GetLength (0); i++) {
+		// The rows of XDevices found on each network, slot 1 to 13.
+		int[][] XNetworkDevices = {
+			new int[] {0, 1, 2, 3, 5, 6, 7},
+			new int[] {0, 1, 2, 3, 4, 5},
+			new int[] {0, 1, 2, 4, 8, 10},
+			new int[] {0, 1, 3, 6},
+			new int[] {0, 2, 4, 8, 9, 10},
+			new int[] {0, 1, 2, 4, 6},
+			new int[] {0, 1, 2, 3, 5},
+			new int[] {0, 1, 3, 5, 6},
+			new int[] {0, 1, 3, 5, 6, 7},
+			new int[] {0, 1, 3, 6},
+			new int[] {0, 1, 2, 3, 4, 8, 9, 10},
+			new int[] {0, 2, 8, 9, 10},
+			new int[] {0, 2, 3, 4, 7}
+		};
+		int[] XRows = XNetworkDevices [XNetwork - 1];
+		for (int i = 0; i < XRows.Length; i++) {
 			XDeviceButtons [i].SetActive (true);
-			XDeviceButtons [i].GetComponent<XDetectedDeviceScript> ().XUpdateDevice ("192.168." + XNetwork.ToString () + "." + XDevices [i, 0], XDevices [i, 1], XDevices [i, 2]);
+			XDeviceButtons [i].GetComponent<XDetectedDeviceScript> ().XUpdateDevice ("192.168." + XNetwork.ToString () + "." + XDevices [XRows [i], 0], XDevices [XRows [i], 1], XDevices [XRows [i], 2]);
 		}
 	}
 		

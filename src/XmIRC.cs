@@ -2461,8 +2461,8 @@ public class XmIRC : MonoBehaviour {
 			break;
 		}
 
-		// Cash is written once, after the switch, from the value read at the top of this method
-		// plus the sale value.
+		// Cash is written once, after the switch: the sale value added to the value read at the top
+		// of this method, or to the cash a mission unlock in case 1 or 4 reloaded.
 		PlayerPrefs.SetFloat("XPlayerCash",XPlayerCash);
 	
 		// Redraws the panel from the saved counts with the quantity reset, as selecting an item

@@ -33,7 +33,8 @@ static class Desk
 		Host.Add<XBlink3>(Window<XNewEmailWidget>(desk.XMailWidget).XReadEmailButton);
 		Host.Add<XMailWidget>(desk.XMailWidget).XReadEmailWindow = desk.XEmailWindow;
 		Window<XReadEmailControl>(desk.XEmailWindow);
-		Window<XWifiWidgetControl>(desk.XWifiWidget);
+		Window<XWifiWidgetControl>(desk.XWifiWidget).XKeyNeededMessage.SetActive(false);
+		bar.XProgramWifiCracker1.SetActive(false);
 		XWfiCrackerScript cracker = Window<XWfiCrackerScript>(desk.XWifiCracker1);
 		cracker.XWifiWidget = desk.XWifiWidget;
 		Host.Add<UIBarScript>(cracker.XCrackingBar);

@@ -14,6 +14,8 @@ public class IntroTests
 	internal static XIntroMechanism Intro()
 	{
 		XIntroMechanism intro = Host.Create<XIntroMechanism>("XIntroMechanism");
+		intro.XDisclaimerPanel.SetActive(false);
+		intro.XLoadingPanel.SetActive(false);
 		foreach (string label in Labels)
 			new GameObject(label).transform.parent = intro.XLanguagePanel.transform;
 		return intro;

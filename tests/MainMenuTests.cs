@@ -61,12 +61,17 @@ public class MainMenuTests
 		Host.Reset();
 		PlayerPrefs.SetString("XSaveGameStartingState", "XLoadingSavedGame");
 		PlayerPrefs.SetFloat("XPlayerCash", 2500);
+		PlayerPrefs.SetInt("XTotalXPPoints", 1500);
 		PlayerPrefs.SetString("XCurrentLocation", "SPAIN");
 		XMainMenuScript menu = Menu();
 		Host.Frame();
 		menu.XNewGame();
 		Assert.True(menu.XLoadGameCanvas.activeSelf);
 		Assert.Equal("MONEY : 2500 $", Label("XMoneyInfoText"));
+		Assert.Equal("EXPERIENCE : 1500 XP", Label("XExperienceInfoText"));
+		PlayerPrefs.SetString("XOptionsLanguage", "Romanian");
+		menu.XUpdateLoadGameCanvas();
+		Assert.Equal("EXPERIENTA : 1500 XP", Label("XExperienceInfoText"));
 		menu.XPlayOnline();
 		Host.Frame();
 		Assert.Equal("XHackOS", Application.loadedLevelName);

@@ -61,6 +61,25 @@ public class NetworkToolsTests
 		Assert.Equal(1, PlayerPrefs.GetInt("XEmail7Status"));
 		Assert.Equal(1500f, PlayerPrefs.GetFloat("XPlayerCash"));
 		Assert.Equal(mail + 1, PlayerPrefs.GetInt("XNewMail"));
+
+		var kinds = new System.Collections.Generic.HashSet<string>();
+		GameObject[] cards = {analyser.XDetectedDeviceButton1, analyser.XDetectedDeviceButton2, analyser.XDetectedDeviceButton3,
+			analyser.XDetectedDeviceButton4, analyser.XDetectedDeviceButton5, analyser.XDetectedDeviceButton6, analyser.XDetectedDeviceButton7,
+			analyser.XDetectedDeviceButton8, analyser.XDetectedDeviceButton9, analyser.XDetectedDeviceButton10};
+		for (int slot = 1; slot <= 13; slot++) {
+			PlayerPrefs.SetInt("SPAINXHasWifiKey" + slot, 1);
+			desk.XWifiWidget.GetComponent<XWifiWidgetControl>().XConnectToWifi(slot);
+			analyser.XAnalyzeButton();
+			Host.Run(2.1f);
+			var addresses = new System.Collections.Generic.HashSet<string>();
+			foreach (GameObject card in cards)
+				if (card.activeSelf) {
+					kinds.Add(Card(card).XDeviceDescription);
+					Assert.True(addresses.Add(Card(card).XIPAdress));
+					Assert.StartsWith("192.168." + slot + ".", Card(card).XIPAdress);
+				}
+		}
+		Assert.Equal(11, kinds.Count);
 		Assert.Empty(Host.Errors);
 	}
 
@@ -106,6 +125,12 @@ public class NetworkToolsTests
 		Host.Add<XTargetedIP>(label);
 		XTaskBarManager bar = GameObject.Find("XTaskBarManager").GetComponent<XTaskBarManager>();
 		XNetAnalyser1 analyser = Scanned(desk);
+		bar.XTaskBarExploitLauncher();
+		launcher.XSelectTargetButton();
+		launcher.XSelectButtonPressed();
+		Assert.Null(launcher.XTargetIP);
+		Assert.False(launcher.XMainPanel.activeSelf);
+		launcher.XExploitLauncherExit();
 		string address = Card(analyser.XDetectedDeviceButton3).XIPAdress;
 		analyser.XSelectDevice3();
 		analyser.XExploitButtonPressed();
@@ -124,6 +149,11 @@ public class NetworkToolsTests
 		Assert.True(launcher.XSelectExploitPanel.activeSelf);
 		Assert.False(launcher.XMainPanel.activeSelf);
 		Assert.Equal(Card(analyser.XDetectedDeviceButton2).XIPAdress, launcher.XTargetIP);
+		launcher.XTargetIP = null;
+		launcher.XSelectTargetButton();
+		launcher.XSelectButtonPressed();
+		Assert.Equal(Card(analyser.XDetectedDeviceButton2).XIPAdress, launcher.XTargetIP);
+		Assert.True(launcher.XMainPanel.activeSelf);
 		Assert.Empty(Host.Errors);
 	}
 
