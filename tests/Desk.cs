@@ -42,9 +42,7 @@ static class Desk
 		Window<XNetAnalyser1>(desk.XNetAnalizerWindow).XWifiWidgetConnector = desk.XWifiWidget;
 		XNetAnalyser1 analyser = desk.XNetAnalizerWindow.GetComponent<XNetAnalyser1>();
 		analyser.XExploitLauncherWindow = desk.XExploitLauncherWindow;
-		foreach (GameObject card in new[] { analyser.XDetectedDeviceButton1, analyser.XDetectedDeviceButton2, analyser.XDetectedDeviceButton3,
-			analyser.XDetectedDeviceButton4, analyser.XDetectedDeviceButton5, analyser.XDetectedDeviceButton6, analyser.XDetectedDeviceButton7,
-			analyser.XDetectedDeviceButton8, analyser.XDetectedDeviceButton9, analyser.XDetectedDeviceButton10 })
+		foreach (GameObject card in Cards(analyser))
 			Host.Add<XDetectedDeviceScript>(card);
 		foreach (GameObject card in new[] { analyser.XDetectedService1, analyser.XDetectedService2, analyser.XDetectedService3,
 			analyser.XDetectedService4, analyser.XDetectedService5, analyser.XDetectedService6, analyser.XDetectedService7 })
@@ -73,6 +71,14 @@ static class Desk
 		XDesktopScript desk = Build();
 		Host.Frame();
 		return desk;
+	}
+
+	/// <summary>The analyser's ten device cards, in order.</summary>
+	internal static GameObject[] Cards(XNetAnalyser1 analyser)
+	{
+		return new[] { analyser.XDetectedDeviceButton1, analyser.XDetectedDeviceButton2, analyser.XDetectedDeviceButton3,
+			analyser.XDetectedDeviceButton4, analyser.XDetectedDeviceButton5, analyser.XDetectedDeviceButton6, analyser.XDetectedDeviceButton7,
+			analyser.XDetectedDeviceButton8, analyser.XDetectedDeviceButton9, analyser.XDetectedDeviceButton10 };
 	}
 
 	internal static T Window<T>(GameObject window) where T : MonoBehaviour, new()

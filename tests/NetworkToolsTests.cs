@@ -63,16 +63,13 @@ public class NetworkToolsTests
 		Assert.Equal(mail + 1, PlayerPrefs.GetInt("XNewMail"));
 
 		var kinds = new System.Collections.Generic.HashSet<string>();
-		GameObject[] cards = {analyser.XDetectedDeviceButton1, analyser.XDetectedDeviceButton2, analyser.XDetectedDeviceButton3,
-			analyser.XDetectedDeviceButton4, analyser.XDetectedDeviceButton5, analyser.XDetectedDeviceButton6, analyser.XDetectedDeviceButton7,
-			analyser.XDetectedDeviceButton8, analyser.XDetectedDeviceButton9, analyser.XDetectedDeviceButton10};
 		for (int slot = 1; slot <= 13; slot++) {
 			PlayerPrefs.SetInt("SPAINXHasWifiKey" + slot, 1);
 			desk.XWifiWidget.GetComponent<XWifiWidgetControl>().XConnectToWifi(slot);
 			analyser.XAnalyzeButton();
 			Host.Run(2.1f);
 			var addresses = new System.Collections.Generic.HashSet<string>();
-			foreach (GameObject card in cards)
+			foreach (GameObject card in Desk.Cards(analyser))
 				if (card.activeSelf) {
 					kinds.Add(Card(card).XDeviceDescription);
 					Assert.True(addresses.Add(Card(card).XIPAdress));
