@@ -818,7 +818,7 @@ public class XDesktopScript : MonoBehaviour {
 
 	public void XNonStartAreaMethod2 ()
 	{
-		if (XStartButtonOnOff = true) {
+		if (XStartButtonOnOff == true) {
 			XStartButtonClick ();
 		}
 	}

@@ -151,7 +151,6 @@ public bool XPlayerLoggedIn;
 	
 				if(XSkipThankYouPanel == string.Empty){
 					XThankYouPanel.SetActive (true);
-					ThankYouContinueDontShowAgain();
 				}
 	
 	}
@@ -1160,6 +1159,7 @@ XOptionsLanguage = PlayerPrefs.GetString("XOptionsLanguage");
  
    IEnumerator XWaitForConnectionTimer() {
 yield return new WaitForSeconds(2);
+XUpdateConnectionStatus();
 
 }	
 }

@@ -253,6 +253,7 @@ public class XMenuControl : MonoBehaviour {
 		if (Xtitle == "A U D I O")
 		{
 			XMenuTitle.GetComponent<Text>().text = "B A C K";
+			XMenuLevel2 = "options";
 		}
 
 		if (Xtitle == "GRAPHICS")

@@ -378,8 +378,7 @@ public partial class XNetAnalyser1 : MonoBehaviour {
 
 	/// <summary>
 	/// Mission 1 cash is paid only while XMission1Completed is still 0. GetInt returns 0 for a key
-	/// that was never saved, so the first call pays. The mail counters below sit outside that check
-	/// and go up on every call.
+	/// that was never saved, so the first call pays. The mail counters go up with it, once.
 	/// </summary>
 	public void XUnlockMission1(){
 
@@ -393,12 +392,12 @@ public partial class XNetAnalyser1 : MonoBehaviour {
 			XPlayerCash = PlayerPrefs.GetFloat ("XPlayerCash");
 			XPlayerCash = XPlayerCash + 500;
 			PlayerPrefs.SetFloat ("XPlayerCash",XPlayerCash); 
-		}
 
-		XTotalMail = XTotalMail + 1;
-		XNewMail = XNewMail + 1;
-		PlayerPrefs.SetInt("XNewMail", XNewMail);
-		PlayerPrefs.SetInt("XTotalMail", XTotalMail);
+			XTotalMail = XTotalMail + 1;
+			XNewMail = XNewMail + 1;
+			PlayerPrefs.SetInt("XNewMail", XNewMail);
+			PlayerPrefs.SetInt("XTotalMail", XTotalMail);
+		}
 
 		GameObject.Find("XWidgetsPanel").GetComponent<XWidgetPanelNotifier> ().XUpdateBlinkers ();
 		if (!GameObject.Find("XDeskTop").GetComponent<XDesktopScript> ().XWidgetsPanelOnOff) {

@@ -888,12 +888,13 @@ public class XWfiCrackerScript : MonoBehaviour {
 	}
 	
 	public void XMonitor() {
-		// Monitor only starts from state 1, a selected WEP target. In state 0 a hint is shown. In
-		// other states nothing changes except the redraw.
+		// Monitor only starts from state 1, a selected WEP target, and redraws. In state 0 a hint
+		// is shown. In other states nothing changes.
 		if (XCrackingState == 1) {
 		XCrackingState = 2;
 		XInjectButton.GetComponent<Button>().interactable = true;
 		XMonitorButton.GetComponent<Button>().interactable = false;
+		XUpdateWifiCracker();
 		} else {
 			if (XCrackingState ==0) {
 				//Language
@@ -929,7 +930,6 @@ public class XWfiCrackerScript : MonoBehaviour {
 			
 		}
 	
-		XUpdateWifiCracker();
 	}
 	
 	public void XInject() {
@@ -938,6 +938,7 @@ public class XWfiCrackerScript : MonoBehaviour {
 		if (XCrackingState == 2) {
 		XCrackingState = 3;
 		XInjectButton.GetComponent<Button>().interactable = false;
+		XUpdateWifiCracker();
 		} else {
 			//Language
 			switch (XOptionsLanguage) {
@@ -967,7 +968,6 @@ public class XWfiCrackerScript : MonoBehaviour {
 				break;
 			}
 		}
-		XUpdateWifiCracker();
 	}
 	
 	public void XCrack() {
@@ -1004,6 +1004,7 @@ public class XWfiCrackerScript : MonoBehaviour {
 				XStatusText.GetComponent<Text>().text = "CRACKING...";
 				break;
 			}
+			XUpdateWifiCracker();
 			} else {
 			//Language
 			switch (XOptionsLanguage) {
@@ -1033,7 +1034,6 @@ public class XWfiCrackerScript : MonoBehaviour {
 				break;
 			}
 		}
-		XUpdateWifiCracker();
 	}
 
 	/// <summary>

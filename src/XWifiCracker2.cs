@@ -27,11 +27,11 @@ public class XWifiCracker2 : MonoBehaviour {
             XPlayerCash = PlayerPrefs.GetFloat("XPlayerCash");
             XPlayerCash = XPlayerCash + 500;
             PlayerPrefs.SetFloat("XPlayerCash", XPlayerCash);
+            XTotalMail = XTotalMail + 1;
+            XNewMail = XNewMail + 1;
+            PlayerPrefs.SetInt("XNewMail", XNewMail);
+            PlayerPrefs.SetInt("XTotalMail", XTotalMail);
         }
-        XTotalMail = XTotalMail + 1;
-        XNewMail = XNewMail + 1;
-        PlayerPrefs.SetInt("XNewMail", XNewMail);
-        PlayerPrefs.SetInt("XTotalMail", XTotalMail);
         GameObject.Find("XWidgetsPanel").GetComponent<XWidgetPanelNotifier>().XUpdateBlinkers();
 
         if (!GameObject.Find("XDeskTop").GetComponent<XDesktopScript>().XWidgetsPanelOnOff) {
@@ -54,11 +54,11 @@ public class XWifiCracker2 : MonoBehaviour {
             XPlayerCash = PlayerPrefs.GetFloat("XPlayerCash");
             XPlayerCash = XPlayerCash + 800;
             PlayerPrefs.SetFloat("XPlayerCash", XPlayerCash);
+            XTotalMail = XTotalMail + 1;
+            XNewMail = XNewMail + 1;
+            PlayerPrefs.SetInt("XNewMail", XNewMail);
+            PlayerPrefs.SetInt("XTotalMail", XTotalMail);
         }
-        XTotalMail = XTotalMail + 1;
-        XNewMail = XNewMail + 1;
-        PlayerPrefs.SetInt("XNewMail", XNewMail);
-        PlayerPrefs.SetInt("XTotalMail", XTotalMail);
         GameObject.Find("XWidgetsPanel").GetComponent<XWidgetPanelNotifier>().XUpdateBlinkers();
 
         if (!GameObject.Find("XDeskTop").GetComponent<XDesktopScript>().XWidgetsPanelOnOff) {
@@ -81,11 +81,11 @@ public class XWifiCracker2 : MonoBehaviour {
             XPlayerCash = PlayerPrefs.GetFloat("XPlayerCash");
             XPlayerCash = XPlayerCash + 1000;
             PlayerPrefs.SetFloat("XPlayerCash", XPlayerCash);
+            XTotalMail = XTotalMail + 1;
+            XNewMail = XNewMail + 1;
+            PlayerPrefs.SetInt("XNewMail", XNewMail);
+            PlayerPrefs.SetInt("XTotalMail", XTotalMail);
         }
-        XTotalMail = XTotalMail + 1;
-        XNewMail = XNewMail + 1;
-        PlayerPrefs.SetInt("XNewMail", XNewMail);
-        PlayerPrefs.SetInt("XTotalMail", XTotalMail);
         GameObject.Find("XWidgetsPanel").GetComponent<XWidgetPanelNotifier>().XUpdateBlinkers();
 
         if (!GameObject.Find("XDeskTop").GetComponent<XDesktopScript>().XWidgetsPanelOnOff) {

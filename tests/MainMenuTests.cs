@@ -281,6 +281,20 @@ public class MainMenuTests
 	}
 
 	[Fact]
+	public void TheThankYouPanelStaysUntilDismissedForGood()
+	{
+		Host.Reset();
+		XMainMenuScript menu = Menu();
+		menu.XThankYouPanel = new GameObject("XThankYouPanel");
+		menu.XThankYouPanel.SetActive(false);
+		menu.XThankYouPopUp();
+		Assert.True(menu.XThankYouPanel.activeSelf);
+		menu.ThankYouContinueDontShowAgain();
+		menu.XThankYouPopUp();
+		Assert.False(menu.XThankYouPanel.activeSelf);
+	}
+
+	[Fact]
 	public void QuitAsksTheApplicationToQuit()
 	{
 		Host.Reset();
@@ -307,5 +321,16 @@ public class MainMenuTests
 			menu.XLeftButtonPressed();
 			Assert.Equal(ring[(i + ring.Length) % ring.Length], menu.XMenuTitle.GetComponent<Text>().text);
 		}
+
+		PlayerPrefs.SetInt("XMusic", 1);
+		PlayerPrefs.SetInt("XSound", 1);
+		menu.XMenuTitle.GetComponent<Text>().text = "MUSIC : ON";
+		menu.XRightButtonPressed();
+		menu.XRightButtonPressed();
+		Assert.Equal("B A C K", menu.XMenuTitle.GetComponent<Text>().text);
+		menu.XMenuTitle.GetComponent<Text>().text = "A U D I O";
+		menu.XLeftButtonPressed();
+		menu.XLeftButtonPressed();
+		Assert.Equal("GRAPHICS", menu.XMenuTitle.GetComponent<Text>().text);
 	}
 }

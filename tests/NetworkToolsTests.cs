@@ -61,6 +61,11 @@ public class NetworkToolsTests
 		Assert.Equal(1, PlayerPrefs.GetInt("XEmail7Status"));
 		Assert.Equal(1500f, PlayerPrefs.GetFloat("XPlayerCash"));
 		Assert.Equal(mail + 1, PlayerPrefs.GetInt("XNewMail"));
+		int total = PlayerPrefs.GetInt("XTotalMail");
+		analyser.XUnlockMission1();
+		analyser.XUnlockMission1();
+		Assert.Equal(total + 1, PlayerPrefs.GetInt("XTotalMail"));
+		Assert.Equal(mail + 2, PlayerPrefs.GetInt("XNewMail"));
 
 		var kinds = new System.Collections.Generic.HashSet<string>();
 		for (int slot = 1; slot <= 13; slot++) {
