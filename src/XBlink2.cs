@@ -15,15 +15,13 @@ public class XBlink2: MonoBehaviour {
 	/// The timer keeps counting even when not flashing, so the first flash step can be large.
 	/// </summary>
 	void Update () {
-		bool b = true;
 		XBlinkTimer = XBlinkTimer + Time.deltaTime;
 		if (XBlinkerState == State.flashing) {
-			bool a = XSwitch;
-			if (a == false) {
+			if (XSwitch == false) {
 				// The step grows with elapsed time (timer/2 per frame), so the fade speeds up
 				// within each half cycle; CanvasGroup clamps alpha to 0 to 1.
 				GetComponent<CanvasGroup>().alpha = GetComponent<CanvasGroup>().alpha + XBlinkTimer/2;
-			} else if (a == b) {
+			} else {
 				GetComponent<CanvasGroup>().alpha = GetComponent<CanvasGroup>().alpha - XBlinkTimer/2;
 			}
 			// Direction flips every XNewItemsTimer seconds, not when alpha reaches a limit.

@@ -14,14 +14,12 @@ public class XBlink3: MonoBehaviour {
 	/// Pulses alpha between 0.3 and 1 at XDelay units per second; a zero XDelay freezes it.
 	/// </summary>
 	void Update () {
-		bool b = true;
-		bool a = XSwitch;
-		if (a == false) {
+		if (XSwitch == false) {
 			GetComponent<CanvasGroup>().alpha = GetComponent<CanvasGroup>().alpha + Time.deltaTime * XDelay;
 			if (GetComponent<CanvasGroup>().alpha >= 1) {
 				XSwitch = !XSwitch;
 			}
-		} else if (a == b) {
+		} else {
 			GetComponent<CanvasGroup>().alpha = GetComponent<CanvasGroup>().alpha - Time.deltaTime * XDelay;
 			// Clamped to 0.3 so the element never fully disappears.
 			if (GetComponent<CanvasGroup>().alpha < 0.3f) {
