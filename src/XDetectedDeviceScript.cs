@@ -16,21 +16,21 @@ public class XDetectedDeviceScript : MonoBehaviour
     public GameObject XOS1Logo, XOS2Logo, XOS3Logo, XOS4Logo, XOS5Logo, XOS6Logo, XOS7Logo, XOS8Logo, XOS9Logo;
 
     //--update device--//
-    public void XUpdateDevice(string Xip, string Xdd, string Xdm)
+    public void XUpdateDevice(string Xip, string XDescription, string XModel)
     {
         // The values are kept on the card so other scripts can read back what is shown.
         XIPAdress = Xip;
-        XDeviceDescription = Xdd;
-        XDeviceModel = Xdm;
+        XDeviceDescription = XDescription;
+        XDeviceModel = XModel;
 
         //--text ---//
-        XDescrptionText.GetComponent<Text>().text = "IP Adress : " + Xip + "\nType : " + Xdd + "\nModel : " + Xdm;
+        XDescrptionText.GetComponent<Text>().text = "IP Adress : " + Xip + "\nType : " + XDescription + "\nModel : " + XModel;
 
         //--logo ---//
         XClear();
         // Type matching is exact and case-sensitive. An unknown type leaves every icon hidden,
         // because XClear has already run. The mail, web and data server types all share XOS4Logo.
-        switch (Xdd)
+        switch (XDescription)
         {
             case "Mobile Phone":
                 XOS1Logo.SetActive(true);
